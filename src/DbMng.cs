@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.SQLite;
 using System.Drawing;
 using System.Text;
+using FlowExp;
 
 public class DbMng
 {
@@ -1909,7 +1910,7 @@ public class DbMng
       sql.AppendLine(" ) ");
       cmd.CommandText = sql.ToString();
       cmd.Parameters.Add("id", System.Data.DbType.Int32).Value = id;
-      cmd.Parameters.Add("ParentId", System.Data.DbType.Int32).Value = parentId;
+      cmd.Parameters.Add("parentId", System.Data.DbType.Int32).Value = parentId;
       cmd.Parameters.Add("insertDate", System.Data.DbType.String).Value = dt;
       cmd.Parameters.Add("updateDate", System.Data.DbType.String).Value = dt;
 
@@ -1939,7 +1940,7 @@ public class DbMng
 
       cmd.CommandText = sql.ToString();
       cmd.Parameters.Add("id", System.Data.DbType.Int32).Value = id;
-      cmd.Parameters.Add("ParentId", System.Data.DbType.Int32).Value = parentId;
+      cmd.Parameters.Add("parentId", System.Data.DbType.Int32).Value = parentId;
 
       //  更新実行
       ret = cmd.ExecuteNonQuery();

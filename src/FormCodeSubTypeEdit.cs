@@ -1,6 +1,4 @@
 using FlowExp.Properties;
-using Microsoft.CodeAnalysis;
-using Microsoft.CodeAnalysis.CSharp.Scripting;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SQLite;
-using DmSource;
 using System.Media;
 using System.Management;
 
