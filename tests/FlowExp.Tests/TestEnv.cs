@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace FlowExp.Tests
 {
     /// <summary>Runs tests where the program runs: in its output folder, on a fresh copy of the template.</summary>
