@@ -316,6 +316,7 @@ namespace FlowExp
 			textBoxComment.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
 			textBoxComment.Size = new System.Drawing.Size(685, 412);
 			textBoxComment.TabIndex = 194;
+			textBoxComment.KeyDown += new System.Windows.Forms.KeyEventHandler(textBoxComment_KeyDown);
 			labelCode.AutoSize = true;
 			labelCode.Location = new System.Drawing.Point(73, 13);
 			labelCode.Name = "labelCode";

@@ -103,7 +103,7 @@ namespace FlowExp
             // 
             // CODE_TYPE_ID
             // 
-            this.CODE_TYPE_ID.DataPropertyName = "CODE_TYPE_ID";
+            this.CODE_TYPE_ID.DataPropertyName = "ID";
             this.CODE_TYPE_ID.Frozen = true;
             this.CODE_TYPE_ID.HeaderText = "Code Type Id";
             this.CODE_TYPE_ID.MinimumWidth = 20;
@@ -114,7 +114,7 @@ namespace FlowExp
             // 
             // CODE
             // 
-            this.CODE.DataPropertyName = "CODE";
+            this.CODE.DataPropertyName = "CODE_SUB_TYPE_CD";
             this.CODE.HeaderText = "Code";
             this.CODE.MinimumWidth = 20;
             this.CODE.Name = "CODE";

@@ -58,7 +58,9 @@ namespace FlowExp
             // edit window blocks a new one.
             CodeSubTypeVO codeSubTypeVO = new CodeSubTypeVO();
             codeSubTypeVO.LVL = 3;
+            codeSubTypeVO.CODE_TYPE_ID = int.Parse(comboBoxCodeType.SelectedValue.ToString());
             dbMng.insertCodeSubType(codeSubTypeVO);
+            codeSubTypeVO.ID = dbMng.getLatestTableTrx("CODE_SUB_TYPE");
 
             // Only one edit window is allowed at a time; a disposed one is replaced.
             if (formCodeSubTypeEdit == null || formCodeSubTypeEdit.IsDisposed == true)
@@ -109,9 +111,10 @@ namespace FlowExp
                 int selectedrowindex = dataGridViewMap.SelectedRows[0].Index;
                 if (selectedrowindex >= 0)
                 {
-                    // A DBNull id reads as an empty string, so that row opens nothing.
-                    if (!String.IsNullOrEmpty(dataGridViewMap.Rows[selectedrowindex].Cells["CODE_TYPE_ID"].Value.ToString()))
+                    // A DBNull code (a type with no sub type) reads as an empty string, so that row opens nothing.
+                    if (!String.IsNullOrEmpty(dataGridViewMap.Rows[selectedrowindex].Cells["CODE"].Value.ToString()))
                     {
+                        codeSubTypeVO = dbMng.getCodeSubType(int.Parse(dataGridViewMap.Rows[selectedrowindex].Cells["CODE_TYPE_ID"].Value.ToString()), int.Parse(dataGridViewMap.Rows[selectedrowindex].Cells["CODE"].Value.ToString()));
                         if (formCodeSubTypeEdit == null || formCodeSubTypeEdit.IsDisposed == true)
                         {
                             formCodeSubTypeEdit = new FormCodeSubTypeEdit(this, dbMng, codeSubTypeVO);

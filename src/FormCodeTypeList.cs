@@ -48,6 +48,7 @@ namespace FlowExp
             // The entry is inserted before the editor opens, so a row exists even if the editor is
             // already shown and the message box is raised instead.
             this.dbMng.insertCodeType(codeTypvVo);
+            codeTypvVo = this.dbMng.getCodeType(this.dbMng.getLatestTableTrx("CODE_TYPE"));
             if (this.formCodeTypeEdit == null || this.formCodeTypeEdit.IsDisposed)
             {
                 this.formCodeTypeEdit = new FormCodeTypeEdit(this, dbMng, codeTypvVo);

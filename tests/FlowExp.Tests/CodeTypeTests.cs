@@ -1,0 +1,61 @@
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace FlowExp.Tests
+{
+    public class CodeTypeTests
+    {
+        static object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        static void Call(object o, string name) => o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, null });
+
+        /// <summary>Fills an editor opened by a list's add button and presses its Submit.</summary>
+        static void EditAndSubmit(Form list, string code, string name)
+        {
+            Call(list, "buttonAddTask_Click");
+            var edit = (Form)list.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Single(f => f.Name.EndsWith("Edit")).GetValue(list);
+            ((TextBox)Field(edit, "textBoxCode")).Text = code;
+            ((TextBox)Field(edit, "textBoxTitle")).Text = name;
+            Call(edit, "ButtonSubmit_Click");
+        }
+
+        [Fact]
+        public void CodeTypeAddedFromTheListIsSavedToItsNewRow()
+        {
+            var dbMng = TestEnv.NewProject();
+            var seed = dbMng.getCodeType(0);
+            using (var list = new FormCodeTypeList(dbMng))
+            {
+                list.Show();
+                EditAndSubmit(list, "PAY", "支払方法");
+            }
+            Assert.Contains(dbMng.getCodeSubTypeList(0, "", 0).Rows.Cast<DataRow>(), r => (string)r["CODE_TYPE_CD"] == "PAY" && (string)r["CODE_TYPE_NM"] == "支払方法");
+            var after = dbMng.getCodeType(0);
+            Assert.Equal((seed.CODE_TYPE_CD, seed.CODE_TYPE_NM, seed.LVL), (after.CODE_TYPE_CD, after.CODE_TYPE_NM, after.LVL));
+        }
+
+        [Fact]
+        public void SubTypeAddedUnderTheSelectedTypeShowsUnderIt()
+        {
+            var dbMng = TestEnv.NewProject();
+            dbMng.insertCodeType(new CodeTypeVO { CODE_TYPE_CD = "PAY", CODE_TYPE_NM = "支払方法", LVL = 3 });
+            int typeId = dbMng.getLatestTableTrx("CODE_TYPE");
+            using (var list = new FormCodeSubTypeList(dbMng))
+            {
+                list.Show();
+                ((ComboBox)Field(list, "comboBoxCodeType")).SelectedValue = (long)typeId;
+                EditAndSubmit(list, "2", "カード");
+                // The grid, refreshed by the editor's submit, binds the type id and code, and
+                // opens the row's sub type again.
+                var row = ((DataGridView)Field(list, "dataGridViewMap")).Rows.Cast<DataGridViewRow>().Single(r => r.Cells["CODE"].Value.ToString() == "2");
+                Assert.Equal(typeId.ToString(), row.Cells["CODE_TYPE_ID"].Value.ToString());
+                row.Selected = true;
+                list.GetType().GetMethod("getListRow", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, null);
+                Assert.Equal("カード", ((TextBox)Field(Field(list, "formCodeSubTypeEdit"), "textBoxTitle")).Text);
+            }
+            Assert.Contains(dbMng.getCodeSubTypeList(typeId, "", 0).Rows.Cast<DataRow>(), r => (string)r["CODE_SUB_TYPE_NM"] == "カード" && r["CODE_SUB_TYPE_CD"].ToString() == "2");
+        }
+    }
+}
