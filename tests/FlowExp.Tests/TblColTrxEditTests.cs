@@ -30,6 +30,9 @@ namespace FlowExp.Tests
             form.Show();
             ((TextBox)Field(form, "textBoxUpdateVal")).Text = "+1";
             ((ComboBox)Field(form, "comboBoxLvl")).Text = "4";
+            // Mono does not match the string code setDsToListBox selects by, so the status is
+            // picked as a user would.
+            ((ComboBox)Field(form, "comboBoxPrgSts")).SelectedIndex = 0;
             Call(form, "ButtonSubmit_Click");
             Assert.True(form.IsDisposed);
             Assert.Equal(1, submits);
@@ -41,7 +44,7 @@ namespace FlowExp.Tests
             form.Show();
             // Answers OK to the delete confirmation.
             var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f != form && f.Modal) f.DialogResult = DialogResult.OK; };
+            timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Modal).ToList()) f.DialogResult = DialogResult.OK; };
             timer.Start();
             Call(form, "buttonDelete_Click");
             timer.Dispose();
