@@ -33,11 +33,15 @@ namespace FlowExp
             labelPrgSts.Text = Properties.Resources.PRG_STS_NM;
         }
 
+        /// <summary>
+        /// FormTrxEdit shows this editor with ShowDialog, so it closes rather than disposes: under
+        /// Mono a disposed modal dialog leaves its owner disabled.
+        /// </summary>
         private void ButtonSubmit_Click(object sender, EventArgs e)
         {
             doSubmit();
             tblColTrxEditIf.submit(tblColTrxVO);
-            this.Dispose();
+            this.Close();
         }
 
         private void buttonApply_Click(object sender, EventArgs e)
@@ -48,7 +52,7 @@ namespace FlowExp
         private void buttonCancel_Click(object sender, EventArgs e)
         {
             tblColTrxEditIf.cancel();
-            this.Dispose();
+            this.Close();
         }
 
         private void setTblColTrxVOToForm()
@@ -90,12 +94,12 @@ namespace FlowExp
             {
                 doSubmit();
                 tblColTrxEditIf.submit(tblColTrxVO);
-                this.Dispose();
+                this.Close();
             }
             else if (e.KeyData == Keys.Escape)
             {
                 tblColTrxEditIf.cancel();
-                this.Dispose();
+                this.Close();
             }
         }
 
@@ -105,7 +109,7 @@ namespace FlowExp
             {
                 dbMng.deleteTblColTrx(tblColTrxVO.OBJ_TRX_ID, tblColTrxVO.TBL_PHYSIC_NAME, tblColTrxVO.COL_PHYSIC_NAME);
                 tblColTrxEditIf.submit(tblColTrxVO);
-                this.Dispose();
+                this.Close();
             }
         }
     }
