@@ -53,6 +53,12 @@ namespace FlowExp
         /// </summary>
         private void buttonAddTask_Click(object sender, EventArgs e)
         {
+            // Only one editor window is kept, so nothing is inserted while it is open.
+            if (formTblMasterEdit != null && !formTblMasterEdit.IsDisposed)
+            {
+                formTblMasterEdit.Focus();
+                return;
+            }
             TblMasterVO tblMasterVO = new TblMasterVO();
             tblMasterVO.TBL_LOGIC_NAME = "新規テーブル";
             tblMasterVO.TBL_PHYSIC_NAME = "NEW_TBL";
@@ -99,11 +105,22 @@ namespace FlowExp
             }
         }
 
+        /// <summary>
+        /// The editor is shown modeless, as FormMasterList does; while it is open, opening another
+        /// row just focuses it.
+        /// </summary>
         private void openEdit(int id)
         {
-            tblMasterVO = dbMng.getTblMaster(id);
-            formTblMasterEdit = new FormTblMasterEdit(this, dbMng, tblMasterVO);
-            formTblMasterEdit.ShowDialog();
+            if (formTblMasterEdit == null || formTblMasterEdit.IsDisposed)
+            {
+                tblMasterVO = dbMng.getTblMaster(id);
+                formTblMasterEdit = new FormTblMasterEdit(this, dbMng, tblMasterVO);
+                formTblMasterEdit.Visible = true;
+            }
+            else
+            {
+                formTblMasterEdit.Focus();
+            }
         }
 
         /// <summary>

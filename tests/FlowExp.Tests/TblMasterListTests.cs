@@ -18,19 +18,10 @@ namespace FlowExp.Tests
             using (var list = new FormTblMasterList(dbMng))
             {
                 list.Show();
-                // The add path opens the editor as a dialog: read its ID label, then close it.
-                string editorId = null;
-                var timer = new Timer { Interval = 200 };
-                timer.Tick += (s, e) =>
-                {
-                    var editor = (FormTblMasterEdit)typeof(FormTblMasterList).GetField("formTblMasterEdit", Flags).GetValue(list);
-                    if (editor == null || !editor.Visible) return;
-                    timer.Stop();
-                    editorId = ((Label)typeof(FormTblMasterEdit).GetField("LabelId", Flags).GetValue(editor)).Text;
-                    editor.Dispose();
-                };
-                timer.Start();
                 typeof(FormTblMasterList).GetMethod("buttonAddTask_Click", Flags).Invoke(list, new object[] { null, EventArgs.Empty });
+                var editor = (FormTblMasterEdit)typeof(FormTblMasterList).GetField("formTblMasterEdit", Flags).GetValue(list);
+                string editorId = ((Label)typeof(FormTblMasterEdit).GetField("LabelId", Flags).GetValue(editor)).Text;
+                editor.Dispose();
 
                 // Typing in the search box runs the list's search.
                 ((TextBox)typeof(FormTblMasterList).GetField("textBoxSeatchStr", Flags).GetValue(list)).Text = "NEW_TBL";
