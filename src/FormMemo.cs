@@ -697,7 +697,6 @@ namespace FlowExp
 
                     richTextBoxMarkDownComment.SelectionFont = fontSetting;
                     richTextBoxMarkDownComment.SelectedText = titleText + ObjConst.LINE_FEED;
-                    fontSetting.Dispose();
                 }
                 else
                 {
@@ -726,7 +725,6 @@ namespace FlowExp
                         richTextBoxMarkDownComment.SelectionColor = Color.White;
                         richTextBoxMarkDownComment.SelectionBackColor = Color.Black;
                         richTextBoxMarkDownComment.SelectedText = simpleMarkdownTagComment + ObjConst.LINE_FEED;
-                        fontSetting.Dispose();
                     }
                     else
                     {
@@ -734,7 +732,6 @@ namespace FlowExp
                         richTextBoxMarkDownComment.SelectionFont = fontSetting;
                         richTextBoxMarkDownComment.SelectionColor = Color.White;
                         richTextBoxMarkDownComment.SelectedText = titleText + ObjConst.LINE_FEED;
-                        fontSetting.Dispose();
                     }
                 }
             }
