@@ -70,10 +70,9 @@ namespace FlowExp {
             this.objFlowRelationVO.OBJ_TRX_ID_FROM = int.Parse(comboBoxToObject.SelectedValue.ToString());
             this.objFlowRelationVO.OBJ_TRX_ID_TO = int.Parse(comboBoxFromObject.SelectedValue.ToString());
 
-            // Assigns int values to SelectedValue; the selection moves only if the bound values
-            // compare equal to these ints.
-            comboBoxFromObject.SelectedValue = this.objFlowRelationVO.OBJ_TRX_ID_FROM;
-            comboBoxToObject.SelectedValue = this.objFlowRelationVO.OBJ_TRX_ID_TO;
+            // The bound ID columns are Int64, so the values are given as long to match them.
+            comboBoxFromObject.SelectedValue = (long)this.objFlowRelationVO.OBJ_TRX_ID_FROM;
+            comboBoxToObject.SelectedValue = (long)this.objFlowRelationVO.OBJ_TRX_ID_TO;
         }
 
         /// <summary>

@@ -286,7 +286,7 @@ namespace FlowExp
                 // instead.
                 if (string.IsNullOrEmpty(selectValue) == false && selectValue.Equals("0") == false)
                 {
-                    comboBox.SelectedValue=selectValue;
+                    comboBox.SelectedValue = Convert.ChangeType(selectValue, ds.Columns[itemCode].DataType);
                 } 
                 else
                 {
