@@ -4,8 +4,8 @@
 -- default of each search list.
 -- Link, flow and column tables declare no key: some given inserts repeat a key.
 
--- OBJ_MST, OBJ_TRX, TBL_MST and CODE_TYPE are AUTOINCREMENT: new rows are read back through
--- sqlite_sequence (DbMng.getLatestTableTrx).
+-- OBJ_MST, OBJ_TRX, TBL_MST, CODE_TYPE and CODE_SUB_TYPE are AUTOINCREMENT: new rows are read
+-- back through sqlite_sequence (DbMng.getLatestTableTrx).
 CREATE TABLE OBJ_MST (
   ID                INTEGER PRIMARY KEY AUTOINCREMENT,
   OBJ_TYPE_CODE     INTEGER,
@@ -139,7 +139,7 @@ CREATE TABLE CODE_TYPE (
 -- The code is written as text under CODE_SUB_TYPE_CD but listed and looked up under CODE, so
 -- CODE is generated from it. CODE_TYPE_CD is only searched, never written.
 CREATE TABLE CODE_SUB_TYPE (
-  ID               INTEGER PRIMARY KEY,
+  ID               INTEGER PRIMARY KEY AUTOINCREMENT,
   CODE_TYPE_ID     INTEGER,
   CODE_SUB_TYPE_CD TEXT,
   CODE             INTEGER GENERATED ALWAYS AS (CAST(CODE_SUB_TYPE_CD AS INTEGER)) VIRTUAL,

@@ -30,9 +30,6 @@ namespace FlowExp.Tests
             form.Show();
             ((TextBox)Field(form, "textBoxUpdateVal")).Text = "+1";
             ((ComboBox)Field(form, "comboBoxLvl")).Text = "4";
-            // Mono does not match the string code setDsToListBox selects by, so the status is
-            // picked as a user would.
-            ((ComboBox)Field(form, "comboBoxPrgSts")).SelectedIndex = 0;
             Call(form, "ButtonSubmit_Click");
             Assert.True(form.IsDisposed);
             Assert.Equal(1, submits);
