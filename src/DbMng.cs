@@ -1910,7 +1910,7 @@ public class DbMng
       sql.AppendLine(" ) ");
       cmd.CommandText = sql.ToString();
       cmd.Parameters.Add("id", System.Data.DbType.Int32).Value = id;
-      cmd.Parameters.Add("parentId", System.Data.DbType.Int32).Value = parentId;
+      cmd.Parameters.Add("ParentId", System.Data.DbType.Int32).Value = parentId;
       cmd.Parameters.Add("insertDate", System.Data.DbType.String).Value = dt;
       cmd.Parameters.Add("updateDate", System.Data.DbType.String).Value = dt;
 
