@@ -364,8 +364,9 @@ namespace FlowExp
         {
             ObjFlowRelationVO lineVO = ((LineShapeObject)sender).objFlowRelationVO;
             ObjFlowRelationVO objFlowRelationVO = dbMng.getObjFlowRelation(mstTrxType, linkId, lineVO.OBJ_TRX_ID_FROM, lineVO.OBJ_TRX_ID_TO);
+            // Modeless like the editors opened from a box; it calls submit when it saves.
             FormFlowRelationEdit formFlowRelationEdit = new FormFlowRelationEdit(this, dbMng, objFlowRelationVO);
-            formFlowRelationEdit.ShowDialog();
+            formFlowRelationEdit.Show();
         }
 
         /// <summary>

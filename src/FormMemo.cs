@@ -286,7 +286,9 @@ namespace FlowExp
                 // instead.
                 if (string.IsNullOrEmpty(selectValue) == false && selectValue.Equals("0") == false)
                 {
-                    comboBox.SelectedValue=selectValue;
+                    // Mono matches SelectedValue with Equals against the bound values, so the text
+                    // is first converted to the column's type (an INTEGER column reads as Int64).
+                    comboBox.SelectedValue = Convert.ChangeType(selectValue, ds.Columns[itemCode].DataType);
                 } 
                 else
                 {

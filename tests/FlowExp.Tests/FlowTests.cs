@@ -83,6 +83,27 @@ namespace FlowExp.Tests
         }
 
         [Fact]
+        public void ClickOnLineOpensItsRelation()
+        {
+            var dbMng = TestEnv.NewProject();
+            var (project, a, b) = TwoLinkedObjects(dbMng);
+            using (var form = new FormFlow(dbMng, ObjConst.MST_TRX_TYPE_MST, project))
+            {
+                form.Show();
+                var canvas = Field<ShapeContainer>(form, "shapeContainerFlow");
+                typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(canvas, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 260, 125, 0) });
+                using (var editor = Application.OpenForms.OfType<FormFlowRelationEdit>().Single())
+                {
+                    // The editor preselects the relation's ends (ObjCommon.setDsToListBox).
+                    Assert.Equal(new[] { a.ToString(), b.ToString() }, new[] {
+                        Field<ComboBox>(editor, "comboBoxFromObject").SelectedValue?.ToString(),
+                        Field<ComboBox>(editor, "comboBoxToObject").SelectedValue?.ToString() });
+                }
+            }
+        }
+
+        [Fact]
         public void SimulationShowsEachStepsValue()
         {
             var dbMng = TestEnv.NewProject();
