@@ -286,8 +286,6 @@ namespace FlowExp
                 // instead.
                 if (string.IsNullOrEmpty(selectValue) == false && selectValue.Equals("0") == false)
                 {
-                    // Mono matches SelectedValue with Equals against the bound values, so the text
-                    // is first converted to the column's type (an INTEGER column reads as Int64).
                     comboBox.SelectedValue = Convert.ChangeType(selectValue, ds.Columns[itemCode].DataType);
                 } 
                 else
@@ -699,7 +697,6 @@ namespace FlowExp
 
                     richTextBoxMarkDownComment.SelectionFont = fontSetting;
                     richTextBoxMarkDownComment.SelectedText = titleText + ObjConst.LINE_FEED;
-                    fontSetting.Dispose();
                 }
                 else
                 {
@@ -728,7 +725,6 @@ namespace FlowExp
                         richTextBoxMarkDownComment.SelectionColor = Color.White;
                         richTextBoxMarkDownComment.SelectionBackColor = Color.Black;
                         richTextBoxMarkDownComment.SelectedText = simpleMarkdownTagComment + ObjConst.LINE_FEED;
-                        fontSetting.Dispose();
                     }
                     else
                     {
@@ -736,7 +732,6 @@ namespace FlowExp
                         richTextBoxMarkDownComment.SelectionFont = fontSetting;
                         richTextBoxMarkDownComment.SelectionColor = Color.White;
                         richTextBoxMarkDownComment.SelectedText = titleText + ObjConst.LINE_FEED;
-                        fontSetting.Dispose();
                     }
                 }
             }
