@@ -778,6 +778,7 @@ namespace FlowExp
             this.comboBoxObjectRelation.Size = new System.Drawing.Size(376, 23);
             this.comboBoxObjectRelation.TabIndex = 198;
             this.comboBoxObjectRelation.TabStop = false;
+            this.comboBoxObjectRelation.SelectedIndexChanged += new System.EventHandler(this.comboBoxObjectRelation_SelectedIndexChanged);
             // 
             // FormFlowMain
             // 
