@@ -104,7 +104,7 @@ namespace FlowExp {
 				vo.TITLE = "新規アクション";
 
 				// DB追加
-				if( dbMng.insertObjTrx( vo ) != 0 ) {
+				if( dbMng.insertObjTrx( vo ) == 0 ) {
 					MessageBox.Show( "登録に失敗しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error );
 					return;
 				}
