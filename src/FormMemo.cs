@@ -420,14 +420,14 @@ namespace FlowExp
         /// <returns></returns>
         public static bool getListRowSelect(TextBox commentTextBox,int lineCount)
         {
-            // lineCount arrives one-based; the loop below adds lengths of lineCount-1 lines, each
-            // plus 2 for the CRLF break.
+            // lineCount arrives one-based; after the decrement the loop below adds the lengths of
+            // the lines before it, each plus 2 for the CRLF break.
             --lineCount;
 
             if (lineCount < commentTextBox.Lines.Length)
             {
                 int lineSelectionStart = 0;
-                for (int i = 0; i < lineCount - 1; i++)
+                for (int i = 0; i < lineCount; i++)
                 {
                     // The 2 is the length of the "\r\n" line break.
                     lineSelectionStart += commentTextBox.Lines[i].Length + 2;
