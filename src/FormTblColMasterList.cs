@@ -66,6 +66,11 @@ namespace FlowExp
         private void buttonAddTask_Click(object sender, EventArgs e)
         {
             TblColMasterVO tblColMasterVO = new TblColMasterVO();
+            // The names start equal to their keys, so the editor's save finds this row.
+            tblColMasterVO.TBL_PHYSIC_NAME = "";
+            tblColMasterVO.COL_LOGIC_NAME = "新規カラム";
+            tblColMasterVO.COL_PHYSIC_NAME = "NEW_COL" + dataGridViewMap.Rows.Count.ToString();
+            tblColMasterVO.COL_PHYSIC_NAME_KEY = tblColMasterVO.COL_PHYSIC_NAME;
             tblColMasterVO.LVL = 3;
             // 作成時点では、まだレベル3にはなっていないが、レベル3として登録する。
             dbMng.insertTblColMaster(tblColMasterVO);
