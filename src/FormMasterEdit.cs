@@ -1063,7 +1063,7 @@ namespace FlowExp
             string status = "";
             int lvl = 1;
             int prgSts = ObjConst.PRG_STS_CD_ALL;
-            int id = objMainVO.ID;
+            int id = objMasterVO.ID;
 
             dataGridViewMap.DataSource = dbMng.getObjMasterList(objType, subType, prgSts, lvl, id, status, searchStr);
         }
