@@ -337,6 +337,7 @@ namespace FlowExp
             this.comboBoxHeadlineDispLevel.Name = "comboBoxHeadlineDispLevel";
             this.comboBoxHeadlineDispLevel.Size = new System.Drawing.Size(73, 23);
             this.comboBoxHeadlineDispLevel.TabIndex = 195;
+            this.comboBoxHeadlineDispLevel.SelectedIndexChanged += new System.EventHandler(this.comboBoxHeadlineDispLevel_SelectedIndexChanged);
             // 
             // labelHeadlineDispLevel
             // 
@@ -424,6 +425,7 @@ namespace FlowExp
             this.richTextBoxMarkDownComment.TabIndex = 183;
             this.richTextBoxMarkDownComment.Text = "";
             this.richTextBoxMarkDownComment.DoubleClick += new System.EventHandler(this.richTextBoxMarkDownComment_DoubleClick);
+            this.richTextBoxMarkDownComment.LinkClicked += new System.Windows.Forms.LinkClickedEventHandler(this.richTextBoxMarkDownComment_LinkClicked);
             this.richTextBoxMarkDownComment.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxComment_KeyDown);
             // 
             // textBoxComment
@@ -989,6 +991,7 @@ namespace FlowExp
             this.textBoxSearchTblCol.Name = "textBoxSearchTblCol";
             this.textBoxSearchTblCol.Size = new System.Drawing.Size(167, 22);
             this.textBoxSearchTblCol.TabIndex = 172;
+            this.textBoxSearchTblCol.TextChanged += new System.EventHandler(this.textBoxSearchTblCol_TextChanged);
             // 
             // labelTblLogicName
             // 
