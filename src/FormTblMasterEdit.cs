@@ -804,7 +804,7 @@ namespace FlowExp
             // 
             // COL_TYPE
             // 
-            this.COL_TYPE.DataPropertyName = "COL_TYPE";
+            this.COL_TYPE.DataPropertyName = "COL_TYPE_NM";
             this.COL_TYPE.HeaderText = "Col Type";
             this.COL_TYPE.MinimumWidth = 50;
             this.COL_TYPE.Name = "COL_TYPE";
