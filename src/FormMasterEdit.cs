@@ -1074,8 +1074,9 @@ namespace FlowExp
         public void submit(TblMasterVO tblMasterVO)
         {
             // Receiving the table back from its editor re-saves this item, so a changed table ID
-            // is stored in TBL_MST_ID.
-            this.tblMasterVO = tblMasterVO;
+            // is stored in TBL_MST_ID. A deleted table comes back with ID 0, which means no table.
+            this.tblMasterVO = tblMasterVO.ID > 0 ? tblMasterVO : null;
+            buttonAddTblCol.Enabled = this.tblMasterVO != null;
 
             objMasterVO.TBL_MST_ID = tblMasterVO.ID;
 
