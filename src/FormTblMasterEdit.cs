@@ -160,6 +160,8 @@ namespace FlowExp
             // The suffix is the number of rows currently listed. With 4 rows shown the new column
             // is named NEW_COL4.
             tblColMasterVO.COL_PHYSIC_NAME = "NEW_COL" + dataGridViewTblColList.Rows.Count.ToString();
+            tblColMasterVO.TBL_PHYSIC_NAME_KEY = tblMasterVO.TBL_PHYSIC_NAME;
+            tblColMasterVO.COL_PHYSIC_NAME_KEY = tblColMasterVO.COL_PHYSIC_NAME;
             tblColMasterVO.LVL = 3;
 
             // The column is inserted before the editor opens, so it stays stored even if that
