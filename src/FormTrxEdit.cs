@@ -424,7 +424,7 @@ namespace FlowExp
         {
             // isFirstDisplayed becomes true only after the constructor has filled the form, so
             // loading values does not start a countdown. Later reloads through setHlcTrxVOToForm
-            // do start one. This handler also serves the master comment box.
+            // do start one. This handler also serves the comment and master comment boxes.
             if (isFirstDisplayed)
             {
                 this.isNowUpdateInfo = true;

@@ -673,6 +673,8 @@ namespace FlowExp
             this.textBoxComment.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.textBoxComment.Size = new System.Drawing.Size(659, 650);
             this.textBoxComment.TabIndex = 151;
+            this.textBoxComment.TextChanged += new System.EventHandler(this.TextBoxTitle_TextChanged);
+            this.textBoxComment.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxComment_KeyDown);
             // 
             // tabControl1
             // 
