@@ -119,6 +119,8 @@ namespace FlowExp
         private void ButtonApply_Click(object sender, EventArgs e)
         {
             doSubmit();
+            if (richTextBoxMarkDownComment.Visible)
+                setMarkDown();
         }
 
         /**
@@ -192,6 +194,12 @@ namespace FlowExp
 
             // COMMENT -> Form
             this.textBoxComment.Text = objTrxVO.COMMENT;
+
+            // The Comment tab's preview is joined as in FormMasterEdit. Index 1 selects the item
+            // "2", so headlines up to level 2 are shown in the outline list by default.
+            comboBoxHeadlineDispLevel.SelectedIndex = 1;
+            setCommentEdit();
+            setMarkDown();
 
             // オブジェクト情報を取得する
             objMainVO = dbMng.getObjMaster(objTrxVO.PARENT_ID);
@@ -447,6 +455,8 @@ namespace FlowExp
             }
 
             doSubmit();
+            if (richTextBoxMarkDownComment.Visible)
+                setMarkDown();
             timerUpdate.Enabled = false;
         }
 
@@ -886,6 +896,71 @@ namespace FlowExp
                 // オブジェクトIDがリンク解除した値で残っている問題（ほかのタブ上にて）
                 ObjCommon.setDsToListBox(dbMng.getObjTrxLinkEdit(this.objTrxVO.ID, 8), comboBoxTrxGroupLink, "ID", "TITLE", "");
 
+            }
+        }
+
+        /**
+        * [Summary] コメントをマークダウン表示と見出し一覧に描画する
+        */
+        private void setMarkDown()
+        {
+            ObjCommon.setMarkDown(textBoxComment.Text, ref richTextBoxMarkDownComment, ref listBoxMarkDownTitle, "", int.Parse(comboBoxHeadlineDispLevel.SelectedItem.ToString()));
+        }
+
+        private void richTextBoxMarkDownComment_DoubleClick(object sender, EventArgs e)
+        {
+            ObjCommon.openSelectLinePath(richTextBoxMarkDownComment);
+        }
+
+        private void richTextBoxMarkDownComment_LinkClicked(object sender, LinkClickedEventArgs e)
+        {
+            System.Diagnostics.Process.Start(e.LinkText);
+        }
+
+        private void comboBoxHeadlineDispLevel_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Skips rendering while the form is still being built, before isFirstDisplayed is set.
+            if (isFirstDisplayed)
+                setMarkDown();
+        }
+
+        private void checkBoxMarkDown_CheckedChanged(object sender, EventArgs e)
+        {
+            setCommentEdit();
+            setMarkDown();
+        }
+
+        private void setCommentEdit()
+        {
+            // Both panes share splitContainer2. With both visible the splitter goes to the middle;
+            // with only the preview it moves to the full width; with only the editor it moves to
+            // 0. With neither checked the splitter stays where it was.
+            richTextBoxMarkDownComment.Visible = checkBoxMarkDown.Checked;
+            textBoxComment.Visible = checkBoxEditer.Checked;
+
+            if (checkBoxMarkDown.Checked && checkBoxEditer.Checked)
+            {
+                splitContainer2.SplitterDistance = splitContainer2.Width / 2;
+            }
+            else if (checkBoxMarkDown.Checked)
+            {
+                splitContainer2.SplitterDistance = splitContainer2.Width;
+            }
+            else if (checkBoxEditer.Checked)
+            {
+                splitContainer2.SplitterDistance = 0;
+            }
+        }
+
+        private void listBoxMarkDownTitle_DoubleClick(object sender, EventArgs e)
+        {
+            // Outline entries start with the line number before a colon, for example
+            // "12 : Heading", so the part before the first colon is the target line.
+            if (listBoxMarkDownTitle.SelectedIndex >= 0
+                && ObjCommon.getListRowSelect(textBoxComment, int.Parse(listBoxMarkDownTitle.Text.Split(':')[0])))
+            {
+                textBoxComment.Focus();
+                textBoxComment.ScrollToCaret();
             }
         }
     }

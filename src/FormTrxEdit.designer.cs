@@ -658,6 +658,9 @@ namespace FlowExp
             this.richTextBoxMarkDownComment.Size = new System.Drawing.Size(325, 650);
             this.richTextBoxMarkDownComment.TabIndex = 183;
             this.richTextBoxMarkDownComment.Text = "";
+            this.richTextBoxMarkDownComment.DoubleClick += new System.EventHandler(this.richTextBoxMarkDownComment_DoubleClick);
+            this.richTextBoxMarkDownComment.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxComment_KeyDown);
+            this.richTextBoxMarkDownComment.LinkClicked += new System.Windows.Forms.LinkClickedEventHandler(this.richTextBoxMarkDownComment_LinkClicked);
             // 
             // textBoxComment
             // 
@@ -1256,6 +1259,7 @@ namespace FlowExp
             this.comboBoxHeadlineDispLevel.Name = "comboBoxHeadlineDispLevel";
             this.comboBoxHeadlineDispLevel.Size = new System.Drawing.Size(95, 23);
             this.comboBoxHeadlineDispLevel.TabIndex = 200;
+            this.comboBoxHeadlineDispLevel.SelectedIndexChanged += new System.EventHandler(this.comboBoxHeadlineDispLevel_SelectedIndexChanged);
             // 
             // labelHeadlineDispLevel
             // 
@@ -1281,6 +1285,7 @@ namespace FlowExp
             this.checkBoxMarkDown.TabIndex = 198;
             this.checkBoxMarkDown.Text = "MarkDown";
             this.checkBoxMarkDown.UseVisualStyleBackColor = true;
+            this.checkBoxMarkDown.CheckedChanged += new System.EventHandler(this.checkBoxMarkDown_CheckedChanged);
             // 
             // checkBoxEditer
             // 
@@ -1294,6 +1299,7 @@ namespace FlowExp
             this.checkBoxEditer.TabIndex = 197;
             this.checkBoxEditer.Text = "Editer";
             this.checkBoxEditer.UseVisualStyleBackColor = true;
+            this.checkBoxEditer.CheckedChanged += new System.EventHandler(this.checkBoxMarkDown_CheckedChanged);
             // 
             // listBoxMarkDownTitle
             // 
@@ -1307,6 +1313,7 @@ namespace FlowExp
             this.listBoxMarkDownTitle.Name = "listBoxMarkDownTitle";
             this.listBoxMarkDownTitle.Size = new System.Drawing.Size(255, 649);
             this.listBoxMarkDownTitle.TabIndex = 196;
+            this.listBoxMarkDownTitle.DoubleClick += new System.EventHandler(this.listBoxMarkDownTitle_DoubleClick);
             // 
             // FormTrxEdit
             // 
