@@ -654,10 +654,11 @@ namespace FlowExp
             // comment.
             dbMng.insertObjMaster(oldObjMainVO);
 
-            // The new master's ID is read back as the latest OBJ_MST row and placed in the object
-            // ID field.
+            // The new master's ID is read back as the latest OBJ_MST row and kept in the action
+            // and its object ID field.
             int parentId = dbMng.getLatestTableTrx("OBJ_MST");
 
+            objTrxVO.PARENT_ID = parentId;
             numericUpDownParentId.Text = parentId.ToString();
 
             // フォームオープン（オブジェクト管理画面）
