@@ -8,8 +8,8 @@ namespace FlowExp {
     public partial class FormFlowRelationEdit : Form {
 
         /// <summary>
-        /// Key fields are copied from the VO before any edit, so updates and deletes can still find
-        /// the row after the user changes From or To.
+        /// Key fields are copied from the VO before any edit and moved to the values of each save,
+        /// so updates and deletes can still find the row after the user changes From or To.
         /// </summary>
         private DbMng dbMng;
         private int mstTrxType;
@@ -139,14 +139,17 @@ namespace FlowExp {
         }
 
         /// <summary>
-        /// Copies the form into the VO and writes it keyed by the IDs captured in the constructor,
-        /// not by the values just read. Apply can run it many times while the dialog stays open.
+        /// Copies the form into the VO and writes it keyed by the IDs of the row as stored, not by
+        /// the values just read, then moves the key to the saved values. Apply can run it many
+        /// times while the dialog stays open.
         /// </summary>
         private void doSubmit() {
             DateTime now = System.DateTime.Now;
 
             this.setFormToHlcMainVO();
             this.dbMng.updateObjFlowRelation(mstTrxType, linkID, fromID, toID, objFlowRelationVO);
+            this.fromID = objFlowRelationVO.OBJ_TRX_ID_FROM;
+            this.toID = objFlowRelationVO.OBJ_TRX_ID_TO;
 
             this.dispMessage("更新を実行しました : " + now.ToString("yyyy-MM-dd HH:mm:ss"));
         }
@@ -173,8 +176,8 @@ namespace FlowExp {
             DialogResult dialogResult = MessageBox.Show("リレーションを削除しますか？", "削除確認",
                 MessageBoxButtons.OKCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
             if (dialogResult == DialogResult.OK) {
-                // The row is deleted by the key captured at open time, and then doSubmit writes
-                // the edited values under that same old key.
+                // The row is deleted by its key as stored, and then doSubmit writes the edited
+                // values under that same key, which no longer matches a row.
                 this.dbMng.deleteObjFlowRelation(this.mstTrxType, this.linkID, this.fromID, this.toID);
 
                 this.doSubmit();
