@@ -220,8 +220,9 @@ namespace FlowExp
         private void buttonDelete_Click(object sender, EventArgs e)
         {
             // Deletion is refused while any change record exists for this table and column pair,
-            // so no record is left pointing at a removed column.
-            if (this.dbMng.getTblColTrxList(tblColMasterVO.TBL_PHYSIC_NAME, tblColMasterVO.COL_PHYSIC_NAME, "").Rows.Count > 0)
+            // so no record is left pointing at a removed column. The list always holds the
+            // column's own row, so only rows joined to a change record (LVL set) count.
+            if (this.dbMng.getTblColTrxList(tblColMasterVO.TBL_PHYSIC_NAME, tblColMasterVO.COL_PHYSIC_NAME, "").Select("LVL IS NOT NULL").Length > 0)
             {
                 MessageBox.Show("オブジェクトに紐づくアクションがあるため削除できません、紐づくアクションをすべて削除してから削除してください",
                 "オブジェクト、アクション関連エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
