@@ -155,6 +155,9 @@ namespace FlowExp
 
             setFormToHlcMainVO();
             dbMng.updateTblColMaster(tblColMasterVO);
+            // The keys move to the saved names, so the next save finds the row again.
+            tblColMasterVO.TBL_PHYSIC_NAME_KEY = tblColMasterVO.TBL_PHYSIC_NAME;
+            tblColMasterVO.COL_PHYSIC_NAME_KEY = tblColMasterVO.COL_PHYSIC_NAME;
             dispMessage("更新を実行しました : " + dt.ToString("yyyy-MM-dd HH:mm:ss"));
 
         }
