@@ -76,12 +76,12 @@ namespace FlowExp {
         }
 
         /// <summary>
-        /// The caller is notified before Dispose, so it gets the VO while the form still exists.
+        /// The caller is notified before Close, so it gets the VO while the form still exists.
         /// </summary>
         private void ButtonSubmit_Click(object sender, EventArgs e) {
             this.doSubmit();
             this.flowRelationEditIf.submit(this.objFlowRelationVO);
-            this.Dispose();
+            this.Close();
         }
 
         private void buttonApply_Click(object sender, EventArgs e) {
@@ -90,7 +90,7 @@ namespace FlowExp {
 
         private void buttonCancel_Click(object sender, EventArgs e) {
             this.flowRelationEditIf.cancel();
-            this.Dispose();
+            this.Close();
         }
 
         private void setHlcTblColMstVOToForm() {
@@ -164,10 +164,10 @@ namespace FlowExp {
             if (e.Control && e.KeyCode == Keys.S) {
                 this.doSubmit();
                 this.flowRelationEditIf.submit(this.objFlowRelationVO);
-                this.Dispose();
+                this.Close();
             } else if (e.KeyData == Keys.Escape) {
                 this.flowRelationEditIf.cancel();
-                this.Dispose();
+                this.Close();
             }
         }
 
@@ -181,7 +181,7 @@ namespace FlowExp {
 
                 this.doSubmit();
                 this.flowRelationEditIf.submit(this.objFlowRelationVO);
-                this.Dispose();
+                this.Close();
             }
         }
     }

@@ -53,7 +53,7 @@ namespace FlowExp
         {
             doSubmit();
             masterEditIf.submit(tblColMasterVO);
-            this.Dispose();
+            this.Close();
         }
 
         private void buttonApply_Click(object sender, EventArgs e)
@@ -64,7 +64,7 @@ namespace FlowExp
         private void buttonCancel_Click(object sender, EventArgs e)
         {
             masterEditIf.cancel();
-            this.Dispose();
+            this.Close();
         }
 
         private void dataGridViewTblColTrxLog_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -80,7 +80,7 @@ namespace FlowExp
             }
             else if (e.KeyData == Keys.Escape)
             {
-                this.Dispose();
+                this.Close();
             }
         }
 
@@ -196,12 +196,12 @@ namespace FlowExp
             {
                 doSubmit();
                 masterEditIf.submit(tblColMasterVO);
-                this.Dispose();
+                this.Close();
             }
             else if (e.KeyData == Keys.Escape)
             {
                 masterEditIf.cancel();
-                this.Dispose();
+                this.Close();
             }
         }
 
@@ -238,7 +238,7 @@ namespace FlowExp
             {
                 dbMng.deleteTblColMaster(tblColMasterVO.TBL_PHYSIC_NAME, tblColMasterVO.COL_PHYSIC_NAME);
                 masterEditIf.submit(tblColMasterVO);
-                this.Dispose();
+                this.Close();
             }
         }
     }

@@ -101,10 +101,10 @@ namespace FlowExp
             {
                 return;
             }
-            // The caller is notified before the form is disposed, and only after a save has
+            // The caller is notified before the form is closed, and only after a save has
             // succeeded.
             masterEditIf.submit(tblMasterVO);
-            this.Dispose();
+            this.Close();
         }
 
         private void buttonApply_Click(object sender, EventArgs e)
@@ -116,7 +116,7 @@ namespace FlowExp
         private void buttonCancel_Click(object sender, EventArgs e)
         {
             masterEditIf.cancel();
-            this.Dispose();
+            this.Close();
         }
 
         private void doSearchTblColList()
@@ -327,7 +327,7 @@ namespace FlowExp
                 dbMng.deleteTblMaster(this.tblMasterVO.ID);
                 // The caller receives an empty entry to signal that this one was deleted.
                 masterEditIf.submit(new TblMasterVO());
-                this.Dispose();
+                this.Close();
             }
         }
 
@@ -346,14 +346,14 @@ namespace FlowExp
                 }
                     //メイン画面側の更新
                     masterEditIf.submit(tblMasterVO);
-                    this.Dispose();
+                    this.Close();
                     return;
             }
 
             if (e.KeyData == Keys.Escape)
             {
                 masterEditIf.cancel();
-                this.Dispose();
+                this.Close();
             }
 
         }

@@ -1,10 +1,29 @@
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
 namespace FlowExp.Tests
 {
-    public class CommonTests
+    public class CommonTests : TblColMasterEditIf
     {
+        public void submit(TblColMasterVO tblColMasterVO) { }
+        public void cancel() { }
+        public void visibleComment(bool isOpen) { }
+
+        [Fact]
+        public void ModalEditorClosedByItsButtonLeavesTheOtherWindowsEnabled()
+        {
+            DbMng dbMng = TestEnv.NewProject();
+            using (var owner = new Form())
+            {
+                owner.Show();
+                var editor = new FormTblColMasterEdit(this, dbMng, new TblColMasterVO { LVL = 3 });
+                editor.Shown += (s, e) => editor.GetType().GetMethod("buttonCancel_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { null, null });
+                editor.ShowDialog();
+                Assert.True(owner.Enabled);
+            }
+        }
+
         [Fact]
         public void ListBoxSelectsTheStoredCode()
         {
