@@ -155,9 +155,9 @@ namespace FlowExp
             // ID -> Form
             this.LabelId.Text = objTrxVO.ID.ToString();
 
-            this.numericUpDownParentId.Text = objTrxVO.PARENT_ID.ToString();
+            this.numericUpDownParentId.Value = objTrxVO.PARENT_ID;
 
-            this.numericUpDownActionOrder.Text = objTrxVO.ORDER_NO.ToString();
+            this.numericUpDownActionOrder.Value = objTrxVO.ORDER_NO;
 
             // TYPE -> Form
             ObjCommon.setDsToListBox(dbMng.getActType(true), comboBoxActType, "ACT_TYPE_CODE", "ACT_TYPE_NM", objTrxVO.ACT_TYPE_CODE.ToString());
@@ -659,7 +659,7 @@ namespace FlowExp
             int parentId = dbMng.getLatestTableTrx("OBJ_MST");
 
             objTrxVO.PARENT_ID = parentId;
-            numericUpDownParentId.Text = parentId.ToString();
+            numericUpDownParentId.Value = parentId;
 
             // フォームオープン（オブジェクト管理画面）
             if (this.formMasterEdit == null || this.formMasterEdit.IsDisposed)

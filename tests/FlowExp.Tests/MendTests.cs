@@ -147,13 +147,18 @@ namespace FlowExp.Tests
         public void CopyToMasterKeepsTheNewObjectInTheAction()
         {
             DbMng db = TestEnv.NewProject();
-            db.insertObjTrx(new ObjTrxVO { ACT_TYPE_CODE = 2, ACT_SUB_TYPE_CODE = 1, LVL = 3, TITLE = "act", PRG_STS_CODE = ObjConst.PRG_STS_CD_NOT_COMPATIBLE });
+            db.insertObjTrx(new ObjTrxVO { ACT_TYPE_CODE = 2, ACT_SUB_TYPE_CODE = 1, LVL = 3, TITLE = "act", ORDER_NO = 7, PRG_STS_CODE = ObjConst.PRG_STS_CD_NOT_COMPATIBLE });
             using (var form = new FormTrxEdit(new Caller(), db, db.getObjTrx(db.getLatestTableTrx("OBJ_TRX")), 0))
             {
                 Click(form, "buttonCopyToMaster_Click");
                 // Submitting the new object's window refills the action's Object Id from PARENT_ID.
                 Click(Field<FormMasterEdit>(form, "formMasterEdit"), "ButtonSubmit_Click");
                 Assert.Equal(db.getLatestTableTrx("OBJ_MST"), Field<ObjTrxVO>(form, "objTrxVO").PARENT_ID);
+                // Saving the action keeps that object and the order shown in the form.
+                Click(form, "ButtonApply_Click");
+                ObjTrxVO saved = db.getObjTrx(db.getLatestTableTrx("OBJ_TRX"));
+                Assert.Equal(db.getLatestTableTrx("OBJ_MST"), saved.PARENT_ID);
+                Assert.Equal(7, saved.ORDER_NO);
             }
         }
     }
