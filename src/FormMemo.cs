@@ -421,7 +421,7 @@ namespace FlowExp
         public static bool getListRowSelect(TextBox commentTextBox,int lineCount)
         {
             // lineCount arrives one-based; after the decrement the loop below adds the lengths of
-            // the lines before it, each plus 2 for the CRLF break.
+            // the lines before it, each plus its line break.
             --lineCount;
 
             if (lineCount < commentTextBox.Lines.Length)
@@ -429,8 +429,7 @@ namespace FlowExp
                 int lineSelectionStart = 0;
                 for (int i = 0; i < lineCount; i++)
                 {
-                    // The 2 is the length of the "\r\n" line break.
-                    lineSelectionStart += commentTextBox.Lines[i].Length + 2;
+                    lineSelectionStart += commentTextBox.Lines[i].Length + ObjConst.LINE_FEED.Length;
                 }
 
                 if (lineSelectionStart >= 0)
@@ -779,9 +778,8 @@ namespace FlowExp
                 int lineSelectionStart = 0;
                 for (int i = 0; i < commentTextBox.Lines.Length; i++)
                 {
-                    // TextBox lines are separated by "\r\n", so each line counts 2 extra
-                    // characters.
-                    lineSelectionStart += commentTextBox.Lines[i].Length + 2;
+                    // Each line counts its line break as well.
+                    lineSelectionStart += commentTextBox.Lines[i].Length + ObjConst.LINE_FEED.Length;
                     if (lineSelectionStart > selectionStartPos)
                     {
                         linkPath = commentTextBox.Lines[i];

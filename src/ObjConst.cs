@@ -6,9 +6,9 @@ namespace FlowExp
         public static int PRG_STS_CD_NOT_COMPATIBLE = 1;
 
         /// <summary>
-        /// Line breaks in note text are always CRLF; every split in FormMemo uses this.
+        /// The platform's line break, the one a TextBox puts in note text; every split in FormMemo uses this.
         /// </summary>
-        public const string LINE_FEED = "\r\n";
+        public static readonly string LINE_FEED = System.Environment.NewLine;
 
         public static int MST_TRX_TYPE_MST = 1;
         public static int MST_TRX_TYPE_TRX = 2;

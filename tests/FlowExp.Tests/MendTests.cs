@@ -64,7 +64,7 @@ namespace FlowExp.Tests
         [Fact]
         public void JumpToLineSelectsOnThatLine()
         {
-            using (var box = new TextBox { Multiline = true, Text = "aaaa\r\nbbbb\r\ncccc" })
+            using (var box = new TextBox { Multiline = true, Text = string.Join(Environment.NewLine, "aaaa", "bbbb", "cccc") })
             {
                 Assert.True(ObjCommon.getListRowSelect(box, 3));
                 Assert.Equal("ccc", box.SelectedText);
