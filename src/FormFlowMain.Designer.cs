@@ -206,7 +206,7 @@ namespace FlowExp
             this.dataGridViewMap.Size = new System.Drawing.Size(840, 462);
             this.dataGridViewMap.TabIndex = 153;
             this.dataGridViewMap.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewMap_CellContentClick);
-            this.dataGridViewMap.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewMap_CellContentDoubleClick);
+            this.dataGridViewMap.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewMap_CellContentDoubleClick);
             // 
             // ID
             // 
