@@ -29,7 +29,7 @@ namespace FlowExp
         private void setNameToResouces()
         {
             Text = Properties.Resources.FORM_TITLE_SETTING;
-            buttonSubmit.Text = Properties.Resources.UPDATE_VAL;
+            buttonSubmit.Text = Properties.Resources.UPDATE;
             buttonCancel.Text = Properties.Resources.CANCEL;
         }
 
