@@ -10,7 +10,7 @@ namespace FlowExp
         CodeSubTypeVO codeSubTypeVO;
         FormCodeSubTypeEdit formCodeSubTypeEdit;
 
-        public FormCodeSubTypeList(DbMng dbMng)
+        public FormCodeSubTypeList(DbMng dbMng, string codeTypeId)
         {
             InitializeComponent();
             setNameToResouces();
@@ -20,8 +20,9 @@ namespace FlowExp
             // Index 3 is level "3", the same LVL that new entries are given below.
             comboBoxLvlSearch.SelectedIndex = 3;
             // ID is the value and CODE_TYPE_NM the text. doSearch parses that value with
-            // int.Parse.
-            ObjCommon.setDsToListBox(dbMng.getCodeType(false), comboBoxCodeType, "ID", "CODE_TYPE_NM", "");
+            // int.Parse. The list opens on the given code type, with its codes listed.
+            ObjCommon.setDsToListBox(dbMng.getCodeType(false), comboBoxCodeType, "ID", "CODE_TYPE_NM", codeTypeId);
+            doSearch();
         }
 
         private void setNameToResouces()

@@ -68,7 +68,7 @@ namespace FlowExp
             // One list of the codes is kept, as FormTblColMasterEdit keeps one code type list.
             if ((formCodeSubTypeList == null) || (formCodeSubTypeList.IsDisposed))
             {
-                formCodeSubTypeList = new FormCodeSubTypeList(dbMng);
+                formCodeSubTypeList = new FormCodeSubTypeList(dbMng, codeTypeVO.ID.ToString());
                 formCodeSubTypeList.Visible = true;
             }
             else

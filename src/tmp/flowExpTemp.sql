@@ -243,9 +243,9 @@ INSERT INTO OBJ_FLOW_RELATION_TYPE VALUES
 INSERT INTO COL_TYPE VALUES
   (0, '文字列', 9), (1, '数値', 8);
 
--- Code type 0: a column with no code type.
+-- Code type 0: a column with no code type. Level 9 lists it first, as row 0 of the other lookups.
 INSERT INTO CODE_TYPE (ID, CODE_TYPE_CD, CODE_TYPE_NM, CMT, LVL, INSERT_DATE, UPDATE_DATE) VALUES
-  (0, '0', 'なし', '', 1, '2026-12-13 00:00:00', '2026-12-13 00:00:00');
+  (0, '0', 'なし', '', 9, '2026-12-13 00:00:00', '2026-12-13 00:00:00');
 
 -- ID 0: no object (parent of actions made without one). ID 1: all, the first entry of the
 -- project lists. ID 2: the project a new file opens on, with the defaults of a new project.

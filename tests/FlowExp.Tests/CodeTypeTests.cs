@@ -37,25 +37,41 @@ namespace FlowExp.Tests
         }
 
         [Fact]
-        public void SubTypeAddedUnderTheSelectedTypeShowsUnderIt()
+        public void CodesListOpenedFromATypesEditorListsAndAddsThatTypesCodes()
         {
             var dbMng = TestEnv.NewProject();
             dbMng.insertCodeType(new CodeTypeVO { CODE_TYPE_CD = "PAY", CODE_TYPE_NM = "支払方法", LVL = 3 });
             int typeId = dbMng.getLatestTableTrx("CODE_TYPE");
-            using (var list = new FormCodeSubTypeList(dbMng))
+            dbMng.insertCodeSubType(new CodeSubTypeVO { CODE_TYPE_ID = typeId, CODE_SUB_TYPE_CD = "1", CODE_SUB_TYPE_NM = "現金", LVL = 3 });
+            using (var edit = new FormCodeTypeEdit(null, dbMng, dbMng.getCodeType(typeId)))
             {
-                list.Show();
-                ((ComboBox)Field(list, "comboBoxCodeType")).SelectedValue = (long)typeId;
-                EditAndSubmit(list, "2", "カード");
-                // The grid, refreshed by the editor's submit, binds the type id and code, and
-                // opens the row's sub type again.
-                var row = ((DataGridView)Field(list, "dataGridViewMap")).Rows.Cast<DataGridViewRow>().Single(r => r.Cells["CODE"].Value.ToString() == "2");
-                Assert.Equal(typeId.ToString(), row.Cells["CODE_TYPE_ID"].Value.ToString());
-                row.Selected = true;
-                list.GetType().GetMethod("getListRow", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, null);
-                Assert.Equal("カード", ((TextBox)Field(Field(list, "formCodeSubTypeEdit"), "textBoxTitle")).Text);
+                Call(edit, "buttonCodeSubTypeList_Click");
+                using (var list = (Form)Field(edit, "formCodeSubTypeList"))
+                {
+                    var grid = (DataGridView)Field(list, "dataGridViewMap");
+                    Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells["CODE_SUB_TYPE_NM"].Value.ToString() == "現金");
+                    EditAndSubmit(list, "2", "カード");
+                    // The grid, refreshed by the editor's submit, binds the type id and code, and
+                    // opens the row's sub type again.
+                    var row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["CODE"].Value.ToString() == "2");
+                    Assert.Equal(typeId.ToString(), row.Cells["CODE_TYPE_ID"].Value.ToString());
+                    row.Selected = true;
+                    list.GetType().GetMethod("getListRow", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, null);
+                    Assert.Equal("カード", ((TextBox)Field(Field(list, "formCodeSubTypeEdit"), "textBoxTitle")).Text);
+                }
             }
             Assert.Contains(dbMng.getCodeSubTypeList(typeId, "", 0).Rows.Cast<DataRow>(), r => (string)r["CODE_SUB_TYPE_NM"] == "カード" && r["CODE_SUB_TYPE_CD"].ToString() == "2");
+        }
+
+        [Fact]
+        public void ColumnWithoutCodeTypeKeepsNoneWhenSaved()
+        {
+            var dbMng = TestEnv.NewProject();
+            dbMng.insertCodeType(new CodeTypeVO { CODE_TYPE_CD = "PAY", CODE_TYPE_NM = "支払方法", LVL = 3 });
+            dbMng.insertTblColMaster(new TblColMasterVO { TBL_PHYSIC_NAME = "T1", COL_PHYSIC_NAME = "A", COL_LOGIC_NAME = "A", LVL = 3 });
+            using (var edit = new FormTblColMasterEdit(null, dbMng, dbMng.getTblColMaster("T1", "A")))
+                Call(edit, "buttonApply_Click");
+            Assert.Equal(0, dbMng.getTblColMaster("T1", "A").COL_CODE);
         }
     }
 }
