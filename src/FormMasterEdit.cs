@@ -617,6 +617,7 @@ namespace FlowExp
 
             formTblMasterEdit = new FormTblMasterEdit(this, dbMng, tblMasterVO);
             formTblMasterEdit.ShowDialog();
+            formTblMasterEdit.Dispose();
         }
 
         private void buttonAddTblCol_Click(object sender, EventArgs e)
@@ -642,6 +643,7 @@ namespace FlowExp
             //カラム情報編集画面を開く
             formTblColMasterEdit = new FormTblColMasterEdit(this, dbMng, objMasterColLinebVO);
             formTblColMasterEdit.ShowDialog();
+            formTblColMasterEdit.Dispose();
         }
 
         private void getTblColListRow()
@@ -665,6 +667,7 @@ namespace FlowExp
                         //カラム情報編集画面を開く
                         formTblColMasterEdit = new FormTblColMasterEdit(this, dbMng, objTblColMasterVO);
                         formTblColMasterEdit.ShowDialog();
+                        formTblColMasterEdit.Dispose();
                     }
                 }
             }
@@ -699,6 +702,7 @@ namespace FlowExp
             //objFlowRelation編集画面を開く
             formFlowRelationEdit = new FormFlowRelationEdit(this, dbMng, objFlowRelationVO);
             formFlowRelationEdit.ShowDialog();
+            formFlowRelationEdit.Dispose();
         }
 
         private void dataGridViewFlowRelation_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -728,6 +732,7 @@ namespace FlowExp
                         //objFlowRelation編集画面を開く
                         formFlowRelationEdit = new FormFlowRelationEdit(this, dbMng, objFlowRelationVO);
                         formFlowRelationEdit.ShowDialog();
+                        formFlowRelationEdit.Dispose();
                     }
                 }
             }

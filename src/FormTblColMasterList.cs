@@ -76,6 +76,7 @@ namespace FlowExp
             dbMng.insertTblColMaster(tblColMasterVO);
             formTblColMasterEdit = new FormTblColMasterEdit(this, dbMng, tblColMasterVO);
             formTblColMasterEdit.ShowDialog();
+            formTblColMasterEdit.Dispose();
         }
 
         private void doSearch()
@@ -120,6 +121,7 @@ namespace FlowExp
                         tblColMasterVO = dbMng.getTblColMaster(tblHysicName, colHysicName);
                         formTblColMasterEdit = new FormTblColMasterEdit(this, dbMng, tblColMasterVO);
                         formTblColMasterEdit.ShowDialog();
+                        formTblColMasterEdit.Dispose();
                     }
                 }
             }

@@ -34,8 +34,9 @@ namespace FlowExp
         }
 
         /// <summary>
-        /// FormTrxEdit shows this editor with ShowDialog, so it closes rather than disposes: under
-        /// Mono a disposed modal dialog leaves its owner disabled.
+        /// FormTrxEdit shows this editor with ShowDialog and disposes it when it returns, so it
+        /// closes rather than disposes itself: under Mono a disposed modal dialog leaves its owner
+        /// disabled.
         /// </summary>
         private void ButtonSubmit_Click(object sender, EventArgs e)
         {

@@ -169,6 +169,7 @@ namespace FlowExp
             dbMng.insertTblColMaster(tblColMasterVO);
             formTblColMasterEdit = new FormTblColMasterEdit(this, dbMng, tblColMasterVO);
             formTblColMasterEdit.ShowDialog();
+            formTblColMasterEdit.Dispose();
         }
 
         private void getTblColListRow()
@@ -186,6 +187,7 @@ namespace FlowExp
                         TblColMasterVO tblColMasterVO = dbMng.getTblColMaster(tblPhysicName, colPhysicName);
                         formTblColMasterEdit = new FormTblColMasterEdit(this, dbMng, tblColMasterVO);
                         formTblColMasterEdit.ShowDialog();
+                        formTblColMasterEdit.Dispose();
                     }
                 }
             }

@@ -726,6 +726,7 @@ namespace FlowExp
                         formTblColTrxEdit = new FormTblColTrxEdit(this, dbMng, outTblColTrxVO);
                         // The editor is modal, so only one column note is edited at a time.
                         formTblColTrxEdit.ShowDialog();
+                        formTblColTrxEdit.Dispose();
                     }
                 }
             }
@@ -832,6 +833,7 @@ namespace FlowExp
                         formFlowRelationEdit = new FormFlowRelationEdit(this, dbMng, outObjFlowRelationVO);
 
                         this.formFlowRelationEdit.ShowDialog();
+                        this.formFlowRelationEdit.Dispose();
                     }
                 }
             }
