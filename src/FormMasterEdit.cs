@@ -212,7 +212,7 @@ namespace FlowExp
         /// <param name="e"></param>
         private void ButtonSubmit_Click(object sender, EventArgs e)
         {
-            doSubmit();
+            if (!doSubmit()) return;
 
             // The parent is notified with the saved VO before this form is disposed.
             masterEditIf.submit(objMasterVO);
@@ -903,7 +903,7 @@ namespace FlowExp
         /// <summary>
         /// コンテンツを更新する
         /// </summary>
-        private void doSubmit()
+        private bool doSubmit()
         {
             DateTime currntTime = DateTime.Now;
             // The timer is stopped before anything else, so a pending auto-save tick cannot fire a
@@ -917,7 +917,7 @@ namespace FlowExp
             {
                 MessageBox.Show("タイトルを入力してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 textBoxTitle.Focus();
-                return;
+                return false;
             }
 
             //新規登録処理
@@ -938,6 +938,7 @@ namespace FlowExp
                 dbMng.updateObjMaster(objMasterVO);
                 dispMessage("更新を実行しました : " + currntTime.ToString("yyyy-MM-dd HH:mm:ss"));
             }
+            return true;
         }
 
         /// <summary>
@@ -1032,7 +1033,7 @@ namespace FlowExp
             {
                 //キーが押下された時の処理
                 //Save処理
-                doSubmit();
+                if (!doSubmit()) return;
 
                 // Ctrl+S behaves like the Submit button: save, notify the parent, close.
                 masterEditIf.submit(objMasterVO);

@@ -51,7 +51,7 @@ namespace FlowExp
         /// </summary>
         private void ButtonSubmit_Click(object sender, EventArgs e)
         {
-            doSubmit();
+            if (!doSubmit()) return;
             masterEditIf.submit(tblColMasterVO);
             this.Close();
         }
@@ -122,7 +122,7 @@ namespace FlowExp
             if (checkBoxPrimary.Checked) { tblColMasterVO.COL_UNIQUE_KEY = 1; } else { tblColMasterVO.COL_UNIQUE_KEY = 0; }
         }
 
-        private void doSubmit()
+        private bool doSubmit()
         {
             // The time is taken before validation and shown in the status bar once the update has
             // run.
@@ -133,14 +133,14 @@ namespace FlowExp
             {
                 MessageBox.Show("物理名を入力してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 textBoxPhysicName.Focus();
-                return;
+                return false;
             }
 
             if (string.IsNullOrWhiteSpace(textBoxLogicName.Text))
             {
                 MessageBox.Show("論理名を入力してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 textBoxLogicName.Focus();
-                return;
+                return false;
             }
 
             // The duplicate lookup runs only when the physical name differs from
@@ -150,7 +150,7 @@ namespace FlowExp
             {
                 MessageBox.Show("すでに登録されている論理名称です。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 textBoxLogicName.Focus();
-                return;
+                return false;
             }
 
             setFormToHlcMainVO();
@@ -159,7 +159,7 @@ namespace FlowExp
             tblColMasterVO.TBL_PHYSIC_NAME_KEY = tblColMasterVO.TBL_PHYSIC_NAME;
             tblColMasterVO.COL_PHYSIC_NAME_KEY = tblColMasterVO.COL_PHYSIC_NAME;
             dispMessage("更新を実行しました : " + dt.ToString("yyyy-MM-dd HH:mm:ss"));
-
+            return true;
         }
 
         public void dispMessage(string message)
@@ -194,7 +194,7 @@ namespace FlowExp
             // comment box share this handler.
             if (e.Control == true && e.KeyCode == Keys.S)
             {
-                doSubmit();
+                if (!doSubmit()) return;
                 masterEditIf.submit(tblColMasterVO);
                 this.Close();
             }

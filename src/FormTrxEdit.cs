@@ -105,7 +105,7 @@ namespace FlowExp
         private void ButtonSubmit_Click(object sender, EventArgs e)
         {
             // 更新内容をobjTrxVOにセットし、呼んだFormに返答する
-            doSubmit();
+            if (!doSubmit()) return;
             // The caller is notified with the updated VO before the form is disposed.
             trxEditIf.submit(objTrxVO);
 
@@ -322,7 +322,7 @@ namespace FlowExp
         /**
         * [Summary] 登録ボタン押下時の動作
         */
-        private void doSubmit()
+        private bool doSubmit()
         {
             // The auto-save timer is stopped first so that a countdown started by earlier typing
             // does not run a second save right after this one.
@@ -334,7 +334,7 @@ namespace FlowExp
             {
                 MessageBox.Show("タイトルを入力してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 textBoxTitle.Focus();
-                return;
+                return false;
             }
 
             // LabelId keeps its designer text "-" until setHlcTrxVOToForm writes the record ID, so
@@ -349,7 +349,7 @@ namespace FlowExp
                 dbMng.insertObjTrx(objTrxVO);
 
                 dispMessage("登録を実行しました");
-                return;
+                return true;
             }
             else
             {
@@ -364,6 +364,7 @@ namespace FlowExp
 
                 dispMessage("更新を実行しました");
             }
+            return true;
         }
 
         /**
@@ -573,7 +574,7 @@ namespace FlowExp
             // control.
             if (e.Control && e.KeyCode == Keys.S)
             {
-                doSubmit();
+                if (!doSubmit()) return;
 
                 // 更新内容をobjTrxVOにセットし、呼んだFormに返答する
                 trxEditIf.submit(objTrxVO);

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace FlowExp.Tests
 {
-    /// <summary>Issues 10 and 11: parts of the list and edit windows that did not meet.</summary>
+    /// <summary>Issues 10, 11 and 14: parts of the list and edit windows that did not meet.</summary>
     public class MendTests
     {
         /// <summary>The window that opened an editor; it only has to take the call-backs.</summary>
@@ -160,6 +160,23 @@ namespace FlowExp.Tests
                 Assert.Equal(db.getLatestTableTrx("OBJ_MST"), saved.PARENT_ID);
                 Assert.Equal(7, saved.ORDER_NO);
             }
+        }
+
+        [Fact]
+        public void SubmitRefusedForAnEmptyTitleLeavesTheEditorOpen()
+        {
+            DbMng db = TestEnv.NewProject();
+            db.insertObjTrx(new ObjTrxVO { ACT_TYPE_CODE = 2, ACT_SUB_TYPE_CODE = 1, LVL = 3, TITLE = "act", PRG_STS_CODE = ObjConst.PRG_STS_CD_NOT_COMPATIBLE });
+            int id = db.getLatestTableTrx("OBJ_TRX");
+            using (var form = new FormTrxEdit(new Caller(), db, db.getObjTrx(id), 0))
+            {
+                Field<TextBox>(form, "textBoxTitle").Text = "";
+                Field<TextBox>(form, "textBoxComment").Text = "note";
+                WithDialogs(() => Click(form, "ButtonSubmit_Click"));
+                Assert.False(form.IsDisposed);
+                Assert.Equal("note", Field<TextBox>(form, "textBoxComment").Text);
+            }
+            Assert.Equal("act", db.getObjTrx(id).TITLE);
         }
     }
 }
