@@ -629,7 +629,7 @@ public class DbMng
   }
 
   /// <summary>
-  /// Filters sub-types by the CODE column, using the code type value passed in.
+  /// Filters sub-types by CODE_TYPE_ID, using the code type value passed in.
   /// </summary>
   public DataTable getCodeSubType(int codeTypeCode, bool isEditList)
   {
@@ -642,7 +642,7 @@ public class DbMng
     sql.AppendLine("  CODE_SUB_TYPE ");
     sql.AppendLine("WHERE ");
     sql.AppendLine("     LVL > 0 ");
-    sql.AppendLine(" AND CODE = ").Append(codeTypeCode.ToString()).Append(" ");
+    sql.AppendLine(" AND CODE_TYPE_ID = ").Append(codeTypeCode.ToString()).Append(" ");
     if (isEditList)
     {
       sql.AppendLine(" AND CODE <> ").Append(0).AppendLine(" ");
@@ -2732,7 +2732,7 @@ public class DbMng
       }
       if (!string.IsNullOrEmpty(id))
       {
-        sql.AppendLine("  AND MAN.ID = :id ");
+        sql.AppendLine("  AND TCM.TBL_PHYSIC_NAME IN (SELECT TBL_PHYSIC_NAME FROM TBL_MST WHERE ID = :id) ");
       }
 
       sql.AppendLine("ORDER BY ");
@@ -3030,6 +3030,9 @@ public class DbMng
     {
       while (_rdr.Read())
       {
+        tblMasterVO.ID = _rdr.GetInt32(0);
+        setValueString(out tblMasterVO.TBL_LOGIC_NAME, _rdr.GetValue(1));
+        setValueString(out tblMasterVO.TBL_PHYSIC_NAME, _rdr.GetValue(2));
         setValueInt(out tblMasterVO.PRG_STS_CODE, _rdr.GetValue(3));
         setValueInt(out tblMasterVO.LVL, _rdr.GetValue(4));
         setValueString(out tblMasterVO.COMMENT, _rdr.GetValue(5));
@@ -3072,6 +3075,8 @@ public class DbMng
       sql.AppendLine(" ) ");
 
       cmd.CommandText = sql.ToString();
+      cmd.Parameters.Add("tbl_logic_name", System.Data.DbType.String).Value = tblTrxVO.TBL_LOGIC_NAME;
+      cmd.Parameters.Add("tbl_physic_name", System.Data.DbType.String).Value = tblTrxVO.TBL_PHYSIC_NAME;
       cmd.Parameters.Add("prg_sts_code", System.Data.DbType.Int32).Value = tblTrxVO.PRG_STS_CODE;
       cmd.Parameters.Add("lvl", System.Data.DbType.Int32).Value = tblTrxVO.LVL;
       cmd.Parameters.Add("cmt", System.Data.DbType.String).Value = tblTrxVO.COMMENT;
@@ -3109,6 +3114,9 @@ public class DbMng
       sql.AppendLine(" ID =:id ");
 
       cmd.CommandText = sql.ToString();
+      cmd.Parameters.Add(":id", System.Data.DbType.Int32).Value = tblTrxVO.ID;
+      cmd.Parameters.Add(":tbl_logic_name", System.Data.DbType.String).Value = tblTrxVO.TBL_LOGIC_NAME;
+      cmd.Parameters.Add(":tbl_physic_name", System.Data.DbType.String).Value = tblTrxVO.TBL_PHYSIC_NAME;
       cmd.Parameters.Add(":prg_sts_code", System.Data.DbType.Int32).Value = tblTrxVO.PRG_STS_CODE;
       cmd.Parameters.Add(":lvl", System.Data.DbType.Int32).Value = tblTrxVO.LVL;
       cmd.Parameters.Add(":cmt", System.Data.DbType.String).Value = tblTrxVO.COMMENT;
@@ -3426,6 +3434,7 @@ public class DbMng
 
     sql.AppendLine("WHERE ");
     sql.AppendLine("      CTM.LVL > 0 ");
+    sql.AppendLine("  AND CTM.LVL >= :lvl ");
     // ID 0 is never listed, whatever the caller passes.
     sql.AppendLine("  AND CTM.ID != 0 ");
     if (!string.IsNullOrEmpty(word))
@@ -3443,6 +3452,7 @@ public class DbMng
 
     SQLiteDataAdapter sda = new SQLiteDataAdapter(sql.ToString(), sqlConnection);
     sda.SelectCommand.Parameters.Add(new SQLiteParameter(":word", "%" + word + "%"));
+    sda.SelectCommand.Parameters.Add(new SQLiteParameter(":lvl", lvl));
 
     DataTable dt = new DataTable();
     sda.Fill(dt);
@@ -3659,6 +3669,7 @@ public class DbMng
     sql.AppendLine("  , CMT  ");
     sql.AppendLine("  , UPDATE_DATE  ");
     sql.AppendLine("  , INSERT_DATE  ");
+    sql.AppendLine("  , ID  ");
     sql.AppendLine("FROM ");
     sql.AppendLine(" CODE_SUB_TYPE ");
     sql.AppendLine("WHERE ");
@@ -3680,6 +3691,7 @@ public class DbMng
         setValueString(out codeSubTypeVO.CMT, _rdr.GetValue(4));
         setValueString(out codeSubTypeVO.UPDATE_DATE, _rdr.GetValue(5));
         setValueString(out codeSubTypeVO.INSERT_DATE, _rdr.GetValue(6));
+        setValueInt(out codeSubTypeVO.ID, _rdr.GetValue(7));
       }
     }
     cmd.Dispose();

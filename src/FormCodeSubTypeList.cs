@@ -55,17 +55,17 @@ namespace FlowExp
         /// </summary>
         private void buttonAddTask_Click(object sender, EventArgs e)
         {
-            // The entry is inserted before the window check, so it is stored even when an open
-            // edit window blocks a new one.
+            // The entry is inserted only when its edit window opens, so an open edit window that
+            // blocks a new one leaves no entry behind.
             CodeSubTypeVO codeSubTypeVO = new CodeSubTypeVO();
             codeSubTypeVO.LVL = 3;
             codeSubTypeVO.CODE_TYPE_ID = int.Parse(comboBoxCodeType.SelectedValue.ToString());
-            dbMng.insertCodeSubType(codeSubTypeVO);
-            codeSubTypeVO.ID = dbMng.getLatestTableTrx("CODE_SUB_TYPE");
 
             // Only one edit window is allowed at a time; a disposed one is replaced.
             if (formCodeSubTypeEdit == null || formCodeSubTypeEdit.IsDisposed == true)
             {
+                dbMng.insertCodeSubType(codeSubTypeVO);
+                codeSubTypeVO.ID = dbMng.getLatestTableTrx("CODE_SUB_TYPE");
                 formCodeSubTypeEdit = new FormCodeSubTypeEdit(this, dbMng, codeSubTypeVO);
                 formCodeSubTypeEdit.Visible = true;
             }

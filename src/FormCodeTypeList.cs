@@ -45,12 +45,12 @@ namespace FlowExp
         {
             CodeTypeVO codeTypvVo = new CodeTypeVO();
             codeTypvVo.LVL = 3;
-            // The entry is inserted before the editor opens, so a row exists even if the editor is
-            // already shown and the message box is raised instead.
-            this.dbMng.insertCodeType(codeTypvVo);
-            codeTypvVo = this.dbMng.getCodeType(this.dbMng.getLatestTableTrx("CODE_TYPE"));
+            // The entry is inserted only when its editor opens, so an editor already shown leaves
+            // no empty row behind.
             if (this.formCodeTypeEdit == null || this.formCodeTypeEdit.IsDisposed)
             {
+                this.dbMng.insertCodeType(codeTypvVo);
+                codeTypvVo = this.dbMng.getCodeType(this.dbMng.getLatestTableTrx("CODE_TYPE"));
                 this.formCodeTypeEdit = new FormCodeTypeEdit(this, dbMng, codeTypvVo);
                 this.formCodeTypeEdit.Visible = true;
             }

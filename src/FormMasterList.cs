@@ -104,16 +104,16 @@ namespace FlowExp
             objVO.PRG_STS_CODE = ObjConst.PRG_STS_CD_NOT_COMPATIBLE;
             objVO.LVL = 3;
             objVO.TITLE = "新規オブジェクト";
-            this.dbMng.insertObjMaster(objVO);
-            // The new key is read back as the latest row of OBJ_MST rather than returned by the
-            // insert, so this relies on no other insert into that table landing between these two
-            // calls.
-            int key = this.dbMng.getLatestTableTrx("OBJ_MST");
 
-            // The item is inserted before this check, so when an editor is already open the new
-            // row stays in the database and only the editor is withheld.
+            // The item is inserted only when its editor opens, so an editor already open leaves no
+            // new row behind.
             if (this.formMasterEdit == null || this.formMasterEdit.IsDisposed)
             {
+                this.dbMng.insertObjMaster(objVO);
+                // The new key is read back as the latest row of OBJ_MST rather than returned by the
+                // insert, so this relies on no other insert into that table landing between these
+                // two calls.
+                int key = this.dbMng.getLatestTableTrx("OBJ_MST");
                 objVO = this.dbMng.getObjMaster(key);
                 this.formMasterEdit = new FormMasterEdit(this, this.dbMng, objVO, 0);
                 this.formMasterEdit.Visible = true;

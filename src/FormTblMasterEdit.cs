@@ -128,10 +128,10 @@ namespace FlowExp
                 // columns of this table.
                 dataGridViewTblColList.DataSource = dbMng.getTblColMasterList(this.tblMasterVO.TBL_PHYSIC_NAME, 0, this.textBoxSearchTblCol.Text, "");
             }
-            // The physical name is locked while any column row is shown, because column entries
-            // refer to the table by TBL_PHYSIC_NAME. The count is of the filtered rows, so a
-            // filter that matches nothing unlocks the field.
-            if (dataGridViewTblColList.Rows.Count > 0)
+            // The physical name is locked while any column entry exists, because column entries
+            // refer to the table by TBL_PHYSIC_NAME. The empty filter counts all columns, so a
+            // search that matches nothing keeps the field locked.
+            if (dbMng.getTblColMasterList(this.tblMasterVO.TBL_PHYSIC_NAME, 0, "", "").Rows.Count > 0)
             {
                 textBoxPhysicName.Enabled = false;
             }
@@ -157,9 +157,11 @@ namespace FlowExp
             TblColMasterVO tblColMasterVO = new TblColMasterVO();
             tblColMasterVO.TBL_PHYSIC_NAME= tblMasterVO.TBL_PHYSIC_NAME;
             tblColMasterVO.COL_LOGIC_NAME = "新規カラム";
-            // The suffix is the number of rows currently listed. With 4 rows shown the new column
-            // is named NEW_COL4.
-            tblColMasterVO.COL_PHYSIC_NAME = "NEW_COL" + dataGridViewTblColList.Rows.Count.ToString();
+            // The suffix starts at the number of rows currently listed, so with 4 rows shown the new
+            // column is named NEW_COL4; a name already stored moves on to the next number.
+            int colNo = dataGridViewTblColList.Rows.Count;
+            while (dbMng.getTblColMaster(tblMasterVO.TBL_PHYSIC_NAME, "NEW_COL" + colNo).COL_PHYSIC_NAME != null) colNo++;
+            tblColMasterVO.COL_PHYSIC_NAME = "NEW_COL" + colNo.ToString();
             tblColMasterVO.TBL_PHYSIC_NAME_KEY = tblMasterVO.TBL_PHYSIC_NAME;
             tblColMasterVO.COL_PHYSIC_NAME_KEY = tblColMasterVO.COL_PHYSIC_NAME;
             tblColMasterVO.LVL = 3;

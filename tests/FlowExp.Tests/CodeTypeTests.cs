@@ -57,10 +57,14 @@ namespace FlowExp.Tests
                     Assert.Equal(typeId.ToString(), row.Cells["CODE_TYPE_ID"].Value.ToString());
                     row.Selected = true;
                     list.GetType().GetMethod("getListRow", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, null);
-                    Assert.Equal("カード", ((TextBox)Field(Field(list, "formCodeSubTypeEdit"), "textBoxTitle")).Text);
+                    var edit2 = Field(list, "formCodeSubTypeEdit");
+                    Assert.Equal("カード", ((TextBox)Field(edit2, "textBoxTitle")).Text);
+                    // A change made there is saved to that row.
+                    ((TextBox)Field(edit2, "textBoxTitle")).Text = "デビット";
+                    Call(edit2, "ButtonSubmit_Click");
                 }
             }
-            Assert.Contains(dbMng.getCodeSubTypeList(typeId, "", 0).Rows.Cast<DataRow>(), r => (string)r["CODE_SUB_TYPE_NM"] == "カード" && r["CODE_SUB_TYPE_CD"].ToString() == "2");
+            Assert.Contains(dbMng.getCodeSubTypeList(typeId, "", 0).Rows.Cast<DataRow>(), r => (string)r["CODE_SUB_TYPE_NM"] == "デビット" && r["CODE_SUB_TYPE_CD"].ToString() == "2");
         }
 
         [Fact]

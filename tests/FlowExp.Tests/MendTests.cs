@@ -11,7 +11,7 @@ namespace FlowExp.Tests
     public class MendTests
     {
         /// <summary>The window that opened an editor; it only has to take the call-backs.</summary>
-        class Caller : TrxEditIf, TblMasterEditIf, TblColMasterEditIf, FlowRelationEditIf
+        internal class Caller : TrxEditIf, TblMasterEditIf, TblColMasterEditIf, FlowRelationEditIf
         {
             public void submit(ObjTrxVO vo) { }
             public void submit(TblMasterVO vo) { }
@@ -21,14 +21,14 @@ namespace FlowExp.Tests
             public void visibleComment(bool isOpen) { }
         }
 
-        static T Field<T>(object form, string name) =>
+        internal static T Field<T>(object form, string name) =>
             (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
-        static void Click(object form, string handler) =>
+        internal static void Click(object form, string handler) =>
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
 
         /// <summary>Runs act, answering message boxes with OK and handing other modal windows to onDialog.</summary>
-        static void WithDialogs(Action act, Action<Form> onDialog = null)
+        internal static void WithDialogs(Action act, Action<Form> onDialog = null)
         {
             var seen = new HashSet<Form>();
             using (var timer = new Timer { Interval = 50 })

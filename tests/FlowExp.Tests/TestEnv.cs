@@ -12,14 +12,20 @@ namespace FlowExp.Tests
 
         public static void UseOutputDir() => Directory.SetCurrentDirectory(OutputDir);
 
-        /// <summary>A DbMng connected to a fresh copy of tmp/flowExpTemp.flw.</summary>
-        public static DbMng NewProject()
+        /// <summary>A fresh copy of tmp/flowExpTemp.flw.</summary>
+        public static string NewProjectFile()
         {
             UseOutputDir();
             string file = Path.Combine(Path.GetTempPath(), "flowexp_" + Guid.NewGuid().ToString("N") + ".flw");
             File.Copy(Path.Combine(OutputDir, "tmp", "flowExpTemp.flw"), file);
+            return file;
+        }
+
+        /// <summary>A DbMng connected to a fresh copy of tmp/flowExpTemp.flw.</summary>
+        public static DbMng NewProject()
+        {
             var dbMng = new DbMng();
-            dbMng.EstablishConnection(file);
+            dbMng.EstablishConnection(NewProjectFile());
             return dbMng;
         }
     }

@@ -1,0 +1,83 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static FlowExp.Tests.MendTests;
+
+namespace FlowExp.Tests
+{
+    /// <summary>Issues 20 and 21: the data layer, the lists' add buttons and the action editor's delete.</summary>
+    public class FindsTests
+    {
+        [Fact]
+        public void TableRowKeepsItsNamesThroughInsertAndUpdate()
+        {
+            DbMng db = TestEnv.NewProject();
+            db.insertTblTrx(new TblMasterVO { TBL_LOGIC_NAME = "表", TBL_PHYSIC_NAME = "T1", LVL = 3 });
+            TblMasterVO row = db.getTblTrx(1);
+            Assert.Equal((1, "表", "T1"), (row.ID, row.TBL_LOGIC_NAME, row.TBL_PHYSIC_NAME));
+            row.TBL_PHYSIC_NAME = "T2";
+            Assert.Equal(1, db.updateTblTrx(row));
+            Assert.Equal("T2", db.getTblTrx(1).TBL_PHYSIC_NAME);
+        }
+
+        [Fact]
+        public void CodesAreLookedUpByTheirType()
+        {
+            DbMng db = TestEnv.NewProject();
+            db.insertCodeType(new CodeTypeVO { CODE_TYPE_CD = "PAY", CODE_TYPE_NM = "支払方法", LVL = 3 });
+            int typeId = db.getLatestTableTrx("CODE_TYPE");
+            db.insertCodeSubType(new CodeSubTypeVO { CODE_TYPE_ID = typeId, CODE_SUB_TYPE_CD = "7", CODE_SUB_TYPE_NM = "現金", LVL = 3 });
+            Assert.Equal(new[] { "現金" }, db.getCodeSubType(typeId, false).Rows.Cast<DataRow>().Select(r => (string)r["CODE_SUB_TYPE_NM"]));
+        }
+
+        [Fact]
+        public void AddWhileAnEditorIsOpenStoresNoRow()
+        {
+            DbMng db = TestEnv.NewProject();
+            using (var objects = new FormMasterList(db))
+            using (var types = new FormCodeTypeList(db))
+            using (var codes = new FormCodeSubTypeList(db, ""))
+                foreach (var (list, table) in new (Form, string)[] { (objects, "OBJ_MST"), (types, "CODE_TYPE"), (codes, "CODE_SUB_TYPE") })
+                {
+                    Click(list, "buttonAddTask_Click");
+                    int added = db.getLatestTableTrx(table);
+                    WithDialogs(() => Click(list, "buttonAddTask_Click"));
+                    Assert.Equal(added, db.getLatestTableTrx(table));
+                }
+        }
+
+        [Fact]
+        public void ColumnListSearchesByTheTablesId()
+        {
+            DbMng db = TestEnv.NewProject();
+            foreach (string table in new[] { "T1", "T2" })
+            {
+                db.insertTblMaster(new TblMasterVO { TBL_LOGIC_NAME = table, TBL_PHYSIC_NAME = table, LVL = 3 });
+                db.insertTblColMaster(new TblColMasterVO { TBL_PHYSIC_NAME = table, COL_PHYSIC_NAME = "C", COL_LOGIC_NAME = "C", LVL = 3 });
+            }
+            using (var list = new FormTblColMasterList(db))
+            {
+                Field<TextBox>(list, "textBoxId").Text = db.getLatestTableTrx("TBL_MST").ToString();
+                Click(list, "ButtonSearch_Click");
+                var rows = ((DataTable)Field<DataGridView>(list, "dataGridViewMap").DataSource).Rows.Cast<DataRow>();
+                Assert.Equal(new[] { "T2" }, rows.Select(r => (string)r["TBL_PHYSIC_NAME"]));
+            }
+        }
+
+        [Fact]
+        public void ActionWithStoredColumnValuesIsNotDeleted()
+        {
+            DbMng db = TestEnv.NewProject();
+            db.insertTblMaster(new TblMasterVO { TBL_LOGIC_NAME = "T", TBL_PHYSIC_NAME = "T", LVL = 3 });
+            db.insertTblColMaster(new TblColMasterVO { TBL_PHYSIC_NAME = "T", COL_PHYSIC_NAME = "C", COL_LOGIC_NAME = "C", LVL = 3 });
+            db.insertObjMaster(new ObjMasterVO { OBJ_TYPE_CODE = 3, OBJ_SUB_TYPE_CODE = 1, TITLE = "O", LVL = 3, TBL_MST_ID = db.getLatestTableTrx("TBL_MST") });
+            db.insertObjTrx(new ObjTrxVO { PARENT_ID = db.getLatestTableTrx("OBJ_MST"), ACT_TYPE_CODE = ObjConst.ACT_TYPE_CODE_UPDATE, ACT_SUB_TYPE_CODE = 1, LVL = 3, TITLE = "step" });
+            int step = db.getLatestTableTrx("OBJ_TRX");
+            db.insertTblColTrx(new TblColTrxVO { OBJ_TRX_ID = step, TBL_PHYSIC_NAME = "T", COL_PHYSIC_NAME = "C", UPDATE_VAL = "1", LVL = 3 });
+            using (var form = new FormTrxEdit(new Caller(), db, db.getObjTrx(step), 0))
+                WithDialogs(() => Click(form, "buttonDelete_Click"));
+            Assert.Equal(3, db.getObjTrx(step).LVL);
+        }
+    }
+}
