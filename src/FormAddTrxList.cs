@@ -94,14 +94,12 @@ namespace FlowExp
             objMasterVO.LVL = 3;
             objMasterVO.TITLE = "新規オブジェクト";
 
-            // A placeholder master row is inserted first. Its id is then read back as the latest
-            // OBJ_MST row and opened for editing.
-            dbMng.insertObjMaster(objMasterVO);
-            int objId = dbMng.getLatestTableTrx("OBJ_MST");
-
-
             if (formMasterEdit == null || formMasterEdit.IsDisposed)
             {
+                // A placeholder master row is inserted only now, when its editor can open. Its id
+                // is then read back as the latest OBJ_MST row and opened for editing.
+                dbMng.insertObjMaster(objMasterVO);
+                int objId = dbMng.getLatestTableTrx("OBJ_MST");
 
                 objMasterVO = dbMng.getObjMaster(objId);
 
@@ -356,9 +354,9 @@ namespace FlowExp
                         }
                         if (checkBoxTrxLink.Checked)
                         {
-                            // This reads the combo box again instead of using trxLinkId, so when
-                            // checkBoxTrxLink is ticked a value must be selected.
-                            dbMng.insertTrxLink(insertedId, int.Parse(comboBoxTrxLink.SelectedValue.ToString()));
+                            // The link target is trxLinkId, the combo box's value or 1 when
+                            // nothing is selected.
+                            dbMng.insertTrxLink(insertedId, trxLinkId);
                         }
                     }
                 }

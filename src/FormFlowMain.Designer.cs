@@ -608,7 +608,8 @@ namespace FlowExp
             // trxEditWorkToolStripMenuItem
             // 
             this.trxEditWorkToolStripMenuItem.Name = "trxEditWorkToolStripMenuItem";
-            this.trxEditWorkToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.T | System.Windows.Forms.Keys.Control)));
+            this.trxEditWorkToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.T | System.Windows.Forms.Keys.Control) 
+            | System.Windows.Forms.Keys.Alt)));
             this.trxEditWorkToolStripMenuItem.Size = new System.Drawing.Size(304, 26);
             this.trxEditWorkToolStripMenuItem.Text = "Action List";
             this.trxEditWorkToolStripMenuItem.Click += new System.EventHandler(this.trxEditWorkToolStripMenuItem_Click);

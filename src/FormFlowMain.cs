@@ -40,7 +40,7 @@ namespace FlowExp
             // Any configured value other than this exact string hides every action-related menu,
             // label, button, combo box and grid column below. The action features are shown only
             // when the value matches exactly.
-            if (config.getdefaultItem("actionMode") != "ture")
+            if (config.getdefaultItem("actionMode") != "true")
             {
                 this.MenuActionToolStripMenuItem.Text = "";
                 this.MenuActionToolStripMenuItem.Visible = false;
@@ -190,15 +190,15 @@ namespace FlowExp
             objMasterVO.PRG_STS_CODE = ObjConst.PRG_STS_CD_NOT_COMPATIBLE;
             objMasterVO.LVL = 3;
             objMasterVO.TITLE = "新規プロジェクト";
-            dbMng.insertObjMaster(objMasterVO);
-            // The new row's ID is read back as the latest row of the table. This relies on no
-            // other insert happening between the insert and the read.
-            int id = dbMng.getLatestTableTrx("OBJ_MST");
-            objMasterVO = dbMng.getObjMaster(id);
-            // If an editor is already open, the inserted record still stays in the database. The
-            // user is only told to close the open window, and the new record is not shown.
+            // If an editor is already open, nothing is inserted. The user is only told to close
+            // the open window.
             if (formMasterEdit == null || formMasterEdit.IsDisposed)
             {
+                dbMng.insertObjMaster(objMasterVO);
+                // The new row's ID is read back as the latest row of the table. This relies on no
+                // other insert happening between the insert and the read.
+                int id = dbMng.getLatestTableTrx("OBJ_MST");
+                objMasterVO = dbMng.getObjMaster(id);
                 formMasterEdit = new FormMasterEdit(this, dbMng, objMasterVO, 0);
                 formMasterEdit.Visible = true;
                 return;
@@ -223,13 +223,13 @@ namespace FlowExp
             // Parsing throws if that combo box is empty.
             int id = int.Parse(this.comboBoxObjectRelation.SelectedValue.ToString());
             objTrxVO.PARENT_ID = id;
-            dbMng.insertObjTrx(objTrxVO);
-            int latestId = dbMng.getLatestTableTrx("OBJ_TRX");
-            objTrxVO = dbMng.getObjTrx(latestId);
-            // The same applies as for objects: the action row is inserted even when the open
-            // editor blocks showing it.
+            // The same applies as for objects: the action row is inserted only when its editor
+            // can be shown.
             if (formTrxEdit == null || formTrxEdit.IsDisposed)
             {
+                dbMng.insertObjTrx(objTrxVO);
+                int latestId = dbMng.getLatestTableTrx("OBJ_TRX");
+                objTrxVO = dbMng.getObjTrx(latestId);
                 formTrxEdit = new FormTrxEdit(this, dbMng, objTrxVO, 0);
                 formTrxEdit.Visible = true;
                 return;
@@ -508,7 +508,8 @@ namespace FlowExp
         }
         /// <summary>
         /// Enables or disables every control that needs an open project. The same flag drives the
-        /// action menu and the action buttons, even when those are hidden.
+        /// action menu and the action buttons, even when those are hidden. The action edit button
+        /// keeps the state updateActionFlow gave it for the selected action flow.
         /// </summary>
         private void setFirstEnableMode(bool isEnable)
         {
@@ -522,7 +523,7 @@ namespace FlowExp
             this.buttonAddObjectRelation.Enabled = isEnable;
             this.buttonAddAcctionFlow.Enabled = isEnable;
             this.buttonEditObjectRelation.Enabled = isEnable;
-            this.buttonEditActionFlow.Enabled = isEnable;
+            this.buttonEditActionFlow.Enabled = isEnable && this.buttonEditActionFlow.Enabled;
         }
 
         /// <summary>

@@ -662,6 +662,7 @@ namespace FlowExp
                         fontSize = 17;
                         headlineLevel = 1;
                         richTextBoxMarkDownComment.SelectionColor = Color.Orange;
+                        fontSetting.Dispose();
                         fontSetting = new Font(fontCurrent.FontFamily, fontSize, fontCurrent.Style | FontStyle.Bold);
                     }
                     else if ("##".Equals(inHeadlineMaster))
@@ -669,6 +670,7 @@ namespace FlowExp
                         fontSize = 15;
                         headlineLevel = 2;
                         richTextBoxMarkDownComment.SelectionColor = Color.YellowGreen;
+                        fontSetting.Dispose();
                         fontSetting = new Font(fontCurrent.FontFamily, fontSize, fontCurrent.Style | FontStyle.Bold);
                     }
                     else if ("###".Equals(inHeadlineMaster))
@@ -676,6 +678,7 @@ namespace FlowExp
                         fontSize = 12;
                         headlineLevel = 3;
                         richTextBoxMarkDownComment.SelectionColor = Color.CadetBlue;
+                        fontSetting.Dispose();
                         fontSetting = new Font(fontCurrent.FontFamily, fontSize, fontCurrent.Style | FontStyle.Bold);
                     }
                     else if ("####".Equals(inHeadlineMaster))
@@ -683,6 +686,7 @@ namespace FlowExp
                         fontSize = 10;
                         headlineLevel = 4;
                         richTextBoxMarkDownComment.SelectionColor = Color.LightYellow;
+                        fontSetting.Dispose();
                         fontSetting = new Font(fontCurrent.FontFamily, fontSize, fontCurrent.Style | FontStyle.Bold);
                     }
 
@@ -717,6 +721,7 @@ namespace FlowExp
                         fontSize = 10;
                         richTextBoxMarkDownComment.SelectionColor = Color.Black;
                         richTextBoxMarkDownComment.SelectionBackColor = getSimpleTaskCodeColor(simpleMarkdownTag);
+                        fontSetting.Dispose();
                         fontSetting = new Font(fontCurrent.FontFamily, fontSize, fontCurrent.Style | FontStyle.Regular);
                         richTextBoxMarkDownComment.SelectionFont = fontSetting;
                         // An unknown tag letter shows empty brackets on a gray background.

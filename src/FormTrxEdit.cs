@@ -210,7 +210,7 @@ namespace FlowExp
             // COMMENT -> Form
             this.textBoxMasterComment.Text = objMainVO.COMMENT;
 
-            if (0.Equals(objTrxVO.PARENT_ID.ToString()))
+            if (0.Equals(objTrxVO.PARENT_ID))
             {
                 this.buttonMasterEdit.Enabled = false;
             }
@@ -741,8 +741,8 @@ namespace FlowExp
 
             // 紐づくアクションを検索
             DataTable dt = dbMng.getObjTrxList(0, 0, 0, 0, ObjConst.PRG_STS_CD_ALL, 1, "", "", transObjTrxId);
-            // Deletion is refused while other actions are linked to this step or flow relations
-            // are listed for it.
+            // Deletion is refused while other actions are linked to this step, flow relations are
+            // listed for it or column values are stored for it.
             if (dt.Rows.Count > 0)
             {
                 MessageBox.Show("紐づくアクションがあるため削除できません、紐づくアクションをすべて削除してから削除してください", "アクション関連エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -757,7 +757,7 @@ namespace FlowExp
             }
 
             // 紐づくコンテンツ主要情報を検索
-            if (dataGridViewFlowRelation.Rows.Count > 0)
+            if (tblMasterVO != null && dbMng.getTblColTrxList(objTrxVO.ID, tblMasterVO.TBL_PHYSIC_NAME, "").Select("LVL IS NOT NULL").Length > 0)
             {
                 MessageBox.Show("アクションに紐づくコンテンツアクション情報があるため削除できません、紐づくコンテンツアクション情報を削除してから、アクションを削除してください", "オブジェクト、コンテンツ主要情報関連エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;

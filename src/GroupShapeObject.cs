@@ -75,18 +75,18 @@ namespace FlowExp
             {
                 switch (objFlowVO.ACT_TYPE_CODE)
                 {
-                    case 1: colorLine = penArrowInput;
+                    case ObjConst.ACT_TYPE_CODE_INPUT: colorLine = penArrowInput;
                         break;
 
-                    case 2: colorLine = penArrowInsert;
+                    case ObjConst.ACT_TYPE_CODE_INSERT: colorLine = penArrowInsert;
                         break;
 
-                    case 3: colorLine = penArrowUpdate;
+                    case ObjConst.ACT_TYPE_CODE_UPDATE: colorLine = penArrowUpdate;
                         break;
 
-                    // Action code 5 maps to delete. Code 4 is not listed and falls to DimGray with
-                    // all other unlisted codes.
-                    case 5: colorLine = penArrowDelete;
+                    // Reference (code 5) takes the last colour. Project, group and all other
+                    // unlisted codes fall to DimGray.
+                    case ObjConst.ACT_TYPE_CODE_REF: colorLine = penArrowDelete;
                         break;
 
                     default: colorLine = Color.DimGray;

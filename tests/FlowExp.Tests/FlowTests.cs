@@ -131,6 +131,8 @@ namespace FlowExp.Tests
                     .Select(p => Field<DataGridView>(p, "dataGridViewTblColList").Rows[0].Cells["SIM_VALUE"].Value)
                     .ToArray();
                 Assert.Equal(new object[] { "first", "second" }, values);
+                // Update steps are outlined in the update colour.
+                Assert.All(Field<ShapeContainer>(form, "shapeContainerFlow").Shapes.OfType<GroupShapeObject>(), s => Assert.Equal(System.Drawing.Color.Yellow, s.BorderColor));
             }
         }
     }

@@ -19,9 +19,9 @@ namespace FlowExp.Tests
                 var form = new FormSetting(null, null);
                 var flags = BindingFlags.NonPublic | BindingFlags.Instance;
                 var textBox = (TextBox)typeof(FormSetting).GetField("textBoxSetting", flags).GetValue(form);
-                Assert.Contains("actionMode=ture", textBox.Text);
+                Assert.Contains("actionMode=true", textBox.Text);
                 // A Japanese value also checks that the file is written back as Shift_JIS, as Config reads it.
-                textBox.Text = textBox.Text.Replace("actionMode=ture", "actionMode=テスト");
+                textBox.Text = textBox.Text.Replace("actionMode=true", "actionMode=テスト");
                 typeof(FormSetting).GetMethod("buttonSubmit_Click", flags).Invoke(form, new object[] { null, EventArgs.Empty });
 
                 Assert.Equal("テスト", new Config().getdefaultItem("actionMode"));
