@@ -94,12 +94,14 @@ namespace FlowExp
             objMasterVO.LVL = 3;
             objMasterVO.TITLE = "新規オブジェクト";
 
+            // A placeholder master row is inserted first. Its id is then read back as the latest
+            // OBJ_MST row and opened for editing.
+            dbMng.insertObjMaster(objMasterVO);
+            int objId = dbMng.getLatestTableTrx("OBJ_MST");
+
+
             if (formMasterEdit == null || formMasterEdit.IsDisposed)
             {
-                // A placeholder master row is inserted only now, when its editor can open. Its id
-                // is then read back as the latest OBJ_MST row and opened for editing.
-                dbMng.insertObjMaster(objMasterVO);
-                int objId = dbMng.getLatestTableTrx("OBJ_MST");
 
                 objMasterVO = dbMng.getObjMaster(objId);
 
