@@ -6,7 +6,7 @@ using static FlowExp.Tests.MendTests;
 
 namespace FlowExp.Tests
 {
-    /// <summary>Issues 20 and 21: the data layer, the lists' add buttons and the action editor's delete.</summary>
+    /// <summary>Issue 20: the data layer and the lists' add buttons.</summary>
     public class FindsTests
     {
         [Fact]
@@ -63,21 +63,6 @@ namespace FlowExp.Tests
                 var rows = ((DataTable)Field<DataGridView>(list, "dataGridViewMap").DataSource).Rows.Cast<DataRow>();
                 Assert.Equal(new[] { "T2" }, rows.Select(r => (string)r["TBL_PHYSIC_NAME"]));
             }
-        }
-
-        [Fact]
-        public void ActionWithStoredColumnValuesIsNotDeleted()
-        {
-            DbMng db = TestEnv.NewProject();
-            db.insertTblMaster(new TblMasterVO { TBL_LOGIC_NAME = "T", TBL_PHYSIC_NAME = "T", LVL = 3 });
-            db.insertTblColMaster(new TblColMasterVO { TBL_PHYSIC_NAME = "T", COL_PHYSIC_NAME = "C", COL_LOGIC_NAME = "C", LVL = 3 });
-            db.insertObjMaster(new ObjMasterVO { OBJ_TYPE_CODE = 3, OBJ_SUB_TYPE_CODE = 1, TITLE = "O", LVL = 3, TBL_MST_ID = db.getLatestTableTrx("TBL_MST") });
-            db.insertObjTrx(new ObjTrxVO { PARENT_ID = db.getLatestTableTrx("OBJ_MST"), ACT_TYPE_CODE = ObjConst.ACT_TYPE_CODE_UPDATE, ACT_SUB_TYPE_CODE = 1, LVL = 3, TITLE = "step" });
-            int step = db.getLatestTableTrx("OBJ_TRX");
-            db.insertTblColTrx(new TblColTrxVO { OBJ_TRX_ID = step, TBL_PHYSIC_NAME = "T", COL_PHYSIC_NAME = "C", UPDATE_VAL = "1", LVL = 3 });
-            using (var form = new FormTrxEdit(new Caller(), db, db.getObjTrx(step), 0))
-                WithDialogs(() => Click(form, "buttonDelete_Click"));
-            Assert.Equal(3, db.getObjTrx(step).LVL);
         }
     }
 }

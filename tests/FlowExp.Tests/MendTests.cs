@@ -11,7 +11,7 @@ namespace FlowExp.Tests
     public class MendTests
     {
         /// <summary>The window that opened an editor; it only has to take the call-backs.</summary>
-        internal class Caller : TrxEditIf, TblMasterEditIf, TblColMasterEditIf, FlowRelationEditIf
+        class Caller : TrxEditIf, TblMasterEditIf, TblColMasterEditIf, FlowRelationEditIf
         {
             public void submit(ObjTrxVO vo) { }
             public void submit(TblMasterVO vo) { }
