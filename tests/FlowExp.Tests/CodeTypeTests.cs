@@ -42,7 +42,9 @@ namespace FlowExp.Tests
             var dbMng = TestEnv.NewProject();
             dbMng.insertCodeType(new CodeTypeVO { CODE_TYPE_CD = "PAY", CODE_TYPE_NM = "支払方法", LVL = 3 });
             int typeId = dbMng.getLatestTableTrx("CODE_TYPE");
-            dbMng.insertCodeSubType(new CodeSubTypeVO { CODE_TYPE_ID = typeId, CODE_SUB_TYPE_CD = "1", CODE_SUB_TYPE_NM = "現金", LVL = 3 });
+            dbMng.insertCodeSubType(new CodeSubTypeVO { CODE_TYPE_ID = typeId, CODE_SUB_TYPE_CD = "7", CODE_SUB_TYPE_NM = "現金", LVL = 3 });
+            // The lookup by code type finds it by CODE_TYPE_ID, not by its code 7.
+            Assert.Equal(new[] { "現金" }, dbMng.getCodeSubType(typeId, false).Rows.Cast<DataRow>().Select(r => (string)r["CODE_SUB_TYPE_NM"]));
             using (var edit = new FormCodeTypeEdit(null, dbMng, dbMng.getCodeType(typeId)))
             {
                 Call(edit, "buttonCodeSubTypeList_Click");

@@ -22,16 +22,6 @@ namespace FlowExp.Tests
         }
 
         [Fact]
-        public void CodesAreLookedUpByTheirType()
-        {
-            DbMng db = TestEnv.NewProject();
-            db.insertCodeType(new CodeTypeVO { CODE_TYPE_CD = "PAY", CODE_TYPE_NM = "支払方法", LVL = 3 });
-            int typeId = db.getLatestTableTrx("CODE_TYPE");
-            db.insertCodeSubType(new CodeSubTypeVO { CODE_TYPE_ID = typeId, CODE_SUB_TYPE_CD = "7", CODE_SUB_TYPE_NM = "現金", LVL = 3 });
-            Assert.Equal(new[] { "現金" }, db.getCodeSubType(typeId, false).Rows.Cast<DataRow>().Select(r => (string)r["CODE_SUB_TYPE_NM"]));
-        }
-
-        [Fact]
         public void AddWhileAnEditorIsOpenStoresNoRow()
         {
             DbMng db = TestEnv.NewProject();
