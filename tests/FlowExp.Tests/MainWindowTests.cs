@@ -33,9 +33,9 @@ namespace FlowExp.Tests
                 // As プロジェクトを開く does it.
                 foreach (var (method, arg) in new (string, object)[] { ("openDb", file), ("setFirstEnableMode", true) })
                     typeof(FormFlowMain).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new[] { arg });
-                Assert.True(MendTests.Field<Button>(form, "buttonEditObjectRelation").Enabled);
-                Assert.False(MendTests.Field<Button>(form, "buttonEditActionFlow").Enabled);
-                MendTests.Field<Form>(form, "formFlowObjectFlow").Dispose();
+                Assert.True(EditWindowTests.Field<Button>(form, "buttonEditObjectRelation").Enabled);
+                Assert.False(EditWindowTests.Field<Button>(form, "buttonEditActionFlow").Enabled);
+                EditWindowTests.Field<Form>(form, "formFlowObjectFlow").Dispose();
             }
         }
     }

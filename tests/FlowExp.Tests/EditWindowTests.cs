@@ -7,8 +7,8 @@ using Xunit;
 
 namespace FlowExp.Tests
 {
-    /// <summary>Issues 10, 11 and 14: parts of the list and edit windows that did not meet.</summary>
-    public class MendTests
+    /// <summary>The list and edit windows.</summary>
+    public class EditWindowTests
     {
         /// <summary>The window that opened an editor; it only has to take the call-backs.</summary>
         class Caller : TrxEditIf, TblMasterEditIf, TblColMasterEditIf, FlowRelationEditIf

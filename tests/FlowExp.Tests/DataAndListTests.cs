@@ -2,12 +2,12 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
-using static FlowExp.Tests.MendTests;
+using static FlowExp.Tests.EditWindowTests;
 
 namespace FlowExp.Tests
 {
-    /// <summary>Issue 20: the data layer and the lists' add buttons.</summary>
-    public class FindsTests
+    /// <summary>The data layer and the lists' add buttons.</summary>
+    public class DataAndListTests
     {
         [Fact]
         public void TableRowKeepsItsNamesThroughInsertAndUpdate()
