@@ -107,7 +107,7 @@ namespace FlowExp
             // Unless the config item actionMode matches this exact string, the Trx list, Table
             // Info and ActionCode tabs are disposed and the Add Trx button is hidden. This runs
             // after seObjVOToForm, so their grids have already been loaded once.
-            if(config.getdefaultItem("actionMode") != "ture")
+            if(config.getdefaultItem("actionMode") != "true")
             {
                 tabPage3.Dispose();
                 tabPage6.Dispose();

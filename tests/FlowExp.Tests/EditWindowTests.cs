@@ -151,6 +151,8 @@ namespace FlowExp.Tests
             using (var form = new FormTrxEdit(new Caller(), db, db.getObjTrx(db.getLatestTableTrx("OBJ_TRX")), 0))
             {
                 Click(form, "buttonCopyToMaster_Click");
+                // With actionMode=true the object's window keeps its action tabs.
+                Assert.False(Field<TabPage>(Field<FormMasterEdit>(form, "formMasterEdit"), "tabPage3").IsDisposed);
                 // Submitting the new object's window refills the action's Object Id from PARENT_ID.
                 Click(Field<FormMasterEdit>(form, "formMasterEdit"), "ButtonSubmit_Click");
                 Assert.Equal(db.getLatestTableTrx("OBJ_MST"), Field<ObjTrxVO>(form, "objTrxVO").PARENT_ID);
