@@ -93,9 +93,9 @@ public class DbMng
 
     if (isEditList)
     {
-      sql.Append(" AND OBJ_TYPE_CODE <> ").Append(0).AppendLine(" ");
+      sql.Append(" AND OBJ_TYPE_CODE <> ").Append(ObjConst.OBJ_TYPE_CODE_ALL).AppendLine(" ");
     }
-    sql.Append(" AND OBJ_TYPE_CODE <> ").Append(1).AppendLine(" ");
+    sql.Append(" AND OBJ_TYPE_CODE <> ").Append(ObjConst.OBJ_TYPE_CODE_PROJECT).AppendLine(" ");
 
     // Higher LVL rows come first, then rows are ordered by code within the same level.
     sql.AppendLine(" ORDER BY ");
@@ -127,7 +127,7 @@ public class DbMng
     sql.AppendLine(" AND OBJ_TYPE_CODE = ").Append(objTypeCode.ToString()).Append(" ");
     if (isEditList)
     {
-      sql.AppendLine(" AND OBJ_SUB_TYPE_CODE <> ").Append(0).AppendLine(" ");
+      sql.AppendLine(" AND OBJ_SUB_TYPE_CODE <> ").Append(ObjConst.OBJ_SUB_TYPE_CODE_ALL).AppendLine(" ");
     }
 
     sql.AppendLine("ORDER BY ");
@@ -159,9 +159,9 @@ public class DbMng
 
     if (isEditList)
     {
-      sql.Append(" AND ACT_TYPE_CODE <> ").Append(0).AppendLine(" ");
+      sql.Append(" AND ACT_TYPE_CODE <> ").Append(ObjConst.ACT_TYPE_CODE_ALL).AppendLine(" ");
     }
-    sql.Append(" AND ACT_TYPE_CODE <> ").Append(1).AppendLine(" ");
+    sql.Append(" AND ACT_TYPE_CODE <> ").Append(ObjConst.ACT_TYPE_CODE_PROJECT).AppendLine(" ");
 
     sql.AppendLine("ORDER BY ");
     sql.AppendLine("  LVL DESC ");
@@ -190,7 +190,7 @@ public class DbMng
     sql.AppendLine(" AND ACT_TYPE_CODE = ").Append(actTypeCode.ToString()).Append(" ");
     if (isEditList)
     {
-      sql.AppendLine(" AND ACT_SUB_TYPE_CODE <> ").Append(0).AppendLine(" ");
+      sql.AppendLine(" AND ACT_SUB_TYPE_CODE <> ").Append(ObjConst.ACT_SUB_TYPE_CODE_ALL).AppendLine(" ");
     }
 
     sql.AppendLine("ORDER BY ");
@@ -219,7 +219,7 @@ public class DbMng
     sql.AppendLine("  LVL > 0 ");
     if (isEditList)
     {
-      sql.AppendLine(" AND OBJ_FLOW_TYPE_CODE <> ").Append(0).AppendLine(" ");
+      sql.AppendLine(" AND OBJ_FLOW_TYPE_CODE <> ").Append(ObjConst.OBJ_FLOW_TYPE_CODE_ALL).AppendLine(" ");
     }
 
     sql.AppendLine(" ORDER BY ");
@@ -250,7 +250,7 @@ public class DbMng
 
     if (isEditList)
     {
-      sql.Append(" AND OBJ_FLOW_RELATION_TYPE_CODE <> ").Append(0).AppendLine(" ");
+      sql.Append(" AND OBJ_FLOW_RELATION_TYPE_CODE <> ").Append(ObjConst.OBJ_FLOW_RELATION_TYPE_ALL).AppendLine(" ");
     }
     sql.AppendLine("ORDER BY ");
     sql.AppendLine("  LVL DESC ");
@@ -276,9 +276,9 @@ public class DbMng
     sql.AppendLine("  OBJ_MST ");
     sql.AppendLine("WHERE ");
     sql.AppendLine("  LVL > 0 ");
-    sql.AppendLine(" AND OBJ_TYPE_CODE     = ").Append(1).Append(" ");
+    sql.AppendLine(" AND OBJ_TYPE_CODE     = ").Append(ObjConst.OBJ_TYPE_CODE_PROJECT).Append(" ");
     // A sub-type of 0 means "any sub-type", so no filter is added.
-    if (!0.Equals(objSubTypeCd))
+    if (!ObjConst.OBJ_SUB_TYPE_CODE_ALL.Equals(objSubTypeCd))
     {
       sql.AppendLine(" AND OBJ_SUB_TYPE_CODE = ").Append(objSubTypeCd).Append(" ");
     }
@@ -494,7 +494,7 @@ public class DbMng
   /// <summary>
   /// Lists activities of type 1. A sub-type of 0 means any, and ID 1 is hidden in edit lists.
   /// </summary>
-  public DataTable getObjTrxLink(bool isEditList, int objSubTypeCd, int objectLinkCode)
+  public DataTable getObjTrxLink(bool isEditList, int actSubTypeCd, int objectLinkCode)
   {
     System.Text.StringBuilder sql = new System.Text.StringBuilder();
 
@@ -505,10 +505,10 @@ public class DbMng
     sql.AppendLine("  OBJ_TRX ");
     sql.AppendLine("WHERE ");
     sql.AppendLine("  LVL > 0 ");
-    sql.AppendLine(" AND ACT_TYPE_CODE     = ").Append(1).Append(" ");
-    if (!0.Equals(objSubTypeCd))
+    sql.AppendLine(" AND ACT_TYPE_CODE     = ").Append(ObjConst.ACT_TYPE_CODE_PROJECT).Append(" ");
+    if (!ObjConst.ACT_SUB_TYPE_CODE_ALL.Equals(actSubTypeCd))
     {
-      sql.AppendLine(" AND ACT_SUB_TYPE_CODE = ").Append(objSubTypeCd).Append(" ");
+      sql.AppendLine(" AND ACT_SUB_TYPE_CODE = ").Append(actSubTypeCd).Append(" ");
     }
     if (isEditList)
     {
@@ -538,7 +538,7 @@ public class DbMng
   /// The activity counterpart of getObjLinkEdit. The CASE yields the ' : LINK' suffix only when the
   /// outer join matched a link to the given id.
   /// </summary>
-  public DataTable getObjTrxLinkEdit(int id, int objTypeCd)
+  public DataTable getObjTrxLinkEdit(int id, int actTypeCd)
   {
     System.Text.StringBuilder sql = new System.Text.StringBuilder();
 
@@ -558,7 +558,7 @@ public class DbMng
     sql.Append("      AND HL.ID = ").AppendLine(id.ToString());
     sql.AppendLine("WHERE ");
     sql.AppendLine("      HM.LVL > 0 ");
-    sql.Append(" AND HM.ACT_TYPE_CODE = ").Append(objTypeCd).AppendLine(" ");
+    sql.Append(" AND HM.ACT_TYPE_CODE = ").Append(actTypeCd).AppendLine(" ");
     sql.Append(" AND HM.ID <> ").Append(1).Append(" ");
 
     SQLiteDataAdapter sda = new SQLiteDataAdapter(sql.ToString(), sqlConnection);
@@ -631,7 +631,7 @@ public class DbMng
   /// <summary>
   /// Filters sub-types by CODE_TYPE_ID, using the code type value passed in.
   /// </summary>
-  public DataTable getCodeSubType(int codeTypeCode, bool isEditList)
+  public DataTable getCodeSubType(int codeTypeId, bool isEditList)
   {
     System.Text.StringBuilder sql = new System.Text.StringBuilder();
 
@@ -642,7 +642,7 @@ public class DbMng
     sql.AppendLine("  CODE_SUB_TYPE ");
     sql.AppendLine("WHERE ");
     sql.AppendLine("     LVL > 0 ");
-    sql.AppendLine(" AND CODE_TYPE_ID = ").Append(codeTypeCode.ToString()).Append(" ");
+    sql.AppendLine(" AND CODE_TYPE_ID = ").Append(codeTypeId.ToString()).Append(" ");
     if (isEditList)
     {
       sql.AppendLine(" AND CODE <> ").Append(0).AppendLine(" ");
@@ -697,15 +697,15 @@ public class DbMng
     //  アイコンを含まず
     sql.AppendLine("  AND MAN.ID <> ").Append(1).Append(" ");
 
-    if (!0.Equals(objTypeCode))
+    if (!ObjConst.OBJ_TYPE_CODE_ALL.Equals(objTypeCode))
     {
       sql.AppendLine("  AND MAN.OBJ_TYPE_CODE = ").Append(objTypeCode).Append(" ");
     }
-    if (!0.Equals(objSubTypeCode))
+    if (!ObjConst.OBJ_SUB_TYPE_CODE_ALL.Equals(objSubTypeCode))
     {
       sql.AppendLine("  AND MAN.OBJ_SUB_TYPE_CODE = ").Append(objSubTypeCode).Append(" ");
     }
-    if (!0.Equals(prgStsCode))
+    if (!ObjConst.PRG_STS_CD_ALL.Equals(prgStsCode))
     {
       sql.AppendLine("  AND MAN.PRG_STS_CODE = ").Append(prgStsCode).Append(" ");
     }
@@ -806,19 +806,19 @@ public class DbMng
     //  アイコンを含まず
     sql.AppendLine("  AND TRX.ID <> ").Append(1).Append(" ");
     sql.AppendLine("  AND TRX.LVL >= ").Append(lvl.ToString()).AppendLine(" ");
-    if (!0.Equals(objTypeCode))
+    if (!ObjConst.OBJ_TYPE_CODE_ALL.Equals(objTypeCode))
     {
       sql.AppendLine("  AND MST.OBJ_TYPE_CODE = ").Append(objTypeCode).Append(" ");
     }
-    if (!0.Equals(objSubTypeCode))
+    if (!ObjConst.OBJ_SUB_TYPE_CODE_ALL.Equals(objSubTypeCode))
     {
       sql.AppendLine("  AND MST.OBJ_SUB_TYPE_CODE = ").Append(objSubTypeCode).Append(" ");
     }
-    if (!0.Equals(actTypeCode))
+    if (!ObjConst.ACT_TYPE_CODE_ALL.Equals(actTypeCode))
     {
       sql.AppendLine("  AND TRX.ACT_TYPE_CODE = ").Append(actTypeCode).Append(" ");
     }
-    if (!0.Equals(actSubTypeCode))
+    if (!ObjConst.ACT_SUB_TYPE_CODE_ALL.Equals(actSubTypeCode))
     {
       sql.AppendLine("  AND TRX.ACT_SUB_TYPE_CODE = ").Append(actSubTypeCode).Append(" ");
     }
@@ -889,7 +889,7 @@ public class DbMng
     sql.AppendLine(" AND HLK.LVL > 0 ");
     sql.AppendLine(" AND MAN.ID = HLK.ID ");
     //  リンク先一覧には出さない
-    sql.Append(" AND MAN.OBJ_TYPE_CODE <> ").Append(1).AppendLine(" ");
+    sql.Append(" AND MAN.OBJ_TYPE_CODE <> ").Append(ObjConst.OBJ_TYPE_CODE_PROJECT).AppendLine(" ");
     sql.AppendLine(" AND HLK.PARENT_ID      = :id ");
     sql.AppendLine("ORDER BY ");
     sql.AppendLine("  MAN.LVL    DESC ");
@@ -1136,7 +1136,7 @@ public class DbMng
         sql.AppendLine(" AND MST.LVL >=:lvl ");
 
         // objTypeCode 0 means all types. The parameter is bound either way.
-        if (!0.Equals(objTypeCode))
+        if (!ObjConst.OBJ_TYPE_CODE_ALL.Equals(objTypeCode))
         {
           sql.AppendLine(" AND MST.OBJ_TYPE_CODE =:objTypeCode ");
         }
@@ -1245,7 +1245,7 @@ public class DbMng
         sql.AppendLine(" AND OJF.MST_TRX_TYPE =:mstTrxType ");
         sql.AppendLine(" AND TRX.LVL >=:lvl ");
 
-        if (!0.Equals(objTypeCode))
+        if (!ObjConst.OBJ_TYPE_CODE_ALL.Equals(objTypeCode))
         {
           sql.AppendLine(" AND MST.OBJ_TYPE_CODE =:objTypeCode ");
         }
@@ -3700,7 +3700,7 @@ public class DbMng
   }
 
 
-  public int insertCodeSubType(CodeSubTypeVO codeTypeVO)
+  public int insertCodeSubType(CodeSubTypeVO codeSubTypeVO)
   {
     SQLiteCommand cmd = null;
     int ret = 0;
@@ -3731,11 +3731,11 @@ public class DbMng
 
       cmd.CommandText = sql.ToString();
 
-      cmd.Parameters.Add(":code_type_id", System.Data.DbType.Int32).Value = codeTypeVO.CODE_TYPE_ID;
-      cmd.Parameters.Add(":lvl", System.Data.DbType.Int32).Value = codeTypeVO.LVL;
-      cmd.Parameters.Add(":code_sub_type_cd", System.Data.DbType.String).Value = codeTypeVO.CODE_SUB_TYPE_CD;
-      cmd.Parameters.Add(":code_sub_type_nm", System.Data.DbType.String).Value = codeTypeVO.CODE_SUB_TYPE_NM;
-      cmd.Parameters.Add(":cmt", System.Data.DbType.String).Value = codeTypeVO.CMT;
+      cmd.Parameters.Add(":code_type_id", System.Data.DbType.Int32).Value = codeSubTypeVO.CODE_TYPE_ID;
+      cmd.Parameters.Add(":lvl", System.Data.DbType.Int32).Value = codeSubTypeVO.LVL;
+      cmd.Parameters.Add(":code_sub_type_cd", System.Data.DbType.String).Value = codeSubTypeVO.CODE_SUB_TYPE_CD;
+      cmd.Parameters.Add(":code_sub_type_nm", System.Data.DbType.String).Value = codeSubTypeVO.CODE_SUB_TYPE_NM;
+      cmd.Parameters.Add(":cmt", System.Data.DbType.String).Value = codeSubTypeVO.CMT;
       cmd.Parameters.Add("insert_date", System.Data.DbType.String).Value = dt;
       cmd.Parameters.Add("update_date", System.Data.DbType.String).Value = dt;
 
