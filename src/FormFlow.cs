@@ -68,7 +68,7 @@ namespace FlowExp
 
             List<ObjFlowVO> voList = new List<ObjFlowVO>();
             List<GroupShapeObject> boxList = new List<GroupShapeObject>();
-            foreach (DataRow row in dbMng.getLinkObjFlowList(mstTrxType, linkId, 1, 0, "").Rows)
+            foreach (DataRow row in dbMng.getLinkObjFlowList(mstTrxType, linkId, 1, ObjConst.OBJ_TYPE_CODE_ALL, "").Rows)
             {
                 ObjFlowVO objFlowVO = getObjFlowVO(row);
                 voList.Add(objFlowVO);

@@ -98,10 +98,10 @@ namespace FlowExp
 
             // Integer division truncates: an X of 301 with a scroll X of 10 gives Left 160. Scroll
             // is added after halving, so it is not scaled.
-            Left = objFlowVO.OBJ_FLOW_X / 2 + this.scrollLocation.X;
-            Top = objFlowVO.OBJ_FLOW_Y / 2 + this.scrollLocation.Y;
-            Width = objFlowVO.OBJ_FLOW_W / 2;
-            Height = objFlowVO.OBJ_FLOW_H / 2;
+            Left = objFlowVO.OBJ_FLOW_X / ObjConst.ZOOM_RATE + this.scrollLocation.X;
+            Top = objFlowVO.OBJ_FLOW_Y / ObjConst.ZOOM_RATE + this.scrollLocation.Y;
+            Width = objFlowVO.OBJ_FLOW_W / ObjConst.ZOOM_RATE;
+            Height = objFlowVO.OBJ_FLOW_H / ObjConst.ZOOM_RATE;
             Name = objFlowVO.TITLE;
         }
 

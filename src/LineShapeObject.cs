@@ -55,49 +55,49 @@ namespace FlowExp
             // At level 0 or below the line stays DarkGray, and focus has no effect.
             if (objFlowRelationVO.LVL > 0)
             {
-                // num is the fade amount. At 0 the colour is at full strength, and larger values
+                // fade is the fade amount. At 0 the colour is at full strength, and larger values
                 // lighten it. Focus or level 5 gives 0, level 4 gives 140, and any other level
                 // gives 180.
-                int num = 0;
+                int fade = 0;
                 if (isFocus)
                 {
-                    num = 0;
+                    fade = 0;
                 }
                 else
                 {
                     switch (objFlowRelationVO.LVL)
                     {
-                        case 5: num = 0;
+                        case 5: fade = 0;
                             break;
-                        case 4: num = 140;
+                        case 4: fade = 140;
                             break;
-                        case 3: num = 180;
+                        case 3: fade = 180;
                             break;
-                        default: num = 180;
+                        default: fade = 180;
                             break;
                     }
                 }
 
                 switch (objFlowRelationVO.OBJ_FLOW_RELATION_TYPE)
                 {
-                    // Channels stay within 0..255 because num is at most 180. For example, type 1
+                    // Channels stay within 0..255 because fade is at most 180. For example, type 1
                     // at level 4 gives (140, 220, 140), a lighter green.
-                    case 1: colorLine = Color.FromArgb(255, num, 255-(num/4), num);
+                    case ObjConst.OBJ_FLOW_RELATION_TYPE_INPUT: colorLine = Color.FromArgb(255, fade, 255-(fade/4), fade);
                         break;
-                    case 2: colorLine = Color.FromArgb(255, 255 - (num / 4), num, num);
+                    case ObjConst.OBJ_FLOW_RELATION_TYPE_INSERT: colorLine = Color.FromArgb(255, 255 - (fade / 4), fade, fade);
                         break;
-                    case 3: colorLine = Color.FromArgb(255, 255 - (num / 4), 255 - (num / 4), num);
+                    case ObjConst.OBJ_FLOW_RELATION_TYPE_UPDATE: colorLine = Color.FromArgb(255, 255 - (fade / 4), 255 - (fade / 4), fade);
                         break;
                     // Types 4 and 5 fade twice as fast toward grey: level 3 gives (165, 165, 165).
-                    // With num 0 they are pure white.
-                    case 4: colorLine = Color.FromArgb(255, 255 - (num / 2), 255 - (num / 2), 255 - (num / 2));
+                    // With fade 0 they are pure white.
+                    case ObjConst.OBJ_FLOW_RELATION_TYPE_REF: colorLine = Color.FromArgb(255, 255 - (fade / 2), 255 - (fade / 2), 255 - (fade / 2));
                         break;
-                    case 5: colorLine = Color.FromArgb(255, 255 - (num / 2), 255 - (num / 2), 255 - (num / 2));
+                    case ObjConst.OBJ_FLOW_RELATION_TYPE_DELETE: colorLine = Color.FromArgb(255, 255 - (fade / 2), 255 - (fade / 2), 255 - (fade / 2));
                         break;
-                    case 6: colorLine = Color.FromArgb(255, 255 - (num / 4), 255 - (num / 4), 255 - (num / 4));
+                    case ObjConst.OBJ_FLOW_RELATION_TYPE_ELSE: colorLine = Color.FromArgb(255, 255 - (fade / 4), 255 - (fade / 4), 255 - (fade / 4));
                         break;
 
-                    default: colorLine = Color.FromArgb(255, 255 - (num / 4), 255 - (num / 4), 255 - (num / 4));
+                    default: colorLine = Color.FromArgb(255, 255 - (fade / 4), 255 - (fade / 4), 255 - (fade / 4));
                         break;
 
                 }

@@ -70,11 +70,11 @@ namespace FlowExp
         /// <summary>
         /// Sizes are the base size multiplied by ZOOM_RATE, e.g. 170*2 = 340.
         /// </summary>
-        public const int OBJECT_W = 170*2;
-        public const int OBJECT_H = 50*2;
+        public const int OBJECT_W = 170 * ZOOM_RATE;
+        public const int OBJECT_H = 50 * ZOOM_RATE;
         public const int OBJECT_PAD = 20;
-        public const int GROUP_OBJECT_W = 170*2;
-        public const int GROUP_OBJECT_H = 35*2;
+        public const int GROUP_OBJECT_W = 170 * ZOOM_RATE;
+        public const int GROUP_OBJECT_H = 35 * ZOOM_RATE;
 
         /// <summary>
         /// One-letter tags recognised in notes; DONE has a name but getSimpleTaskName and
