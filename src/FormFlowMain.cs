@@ -161,8 +161,7 @@ namespace FlowExp
         /// </summary>
         public void dispMessage(string message)
         {
-            DateTime dt = DateTime.Now;
-            this.toolStripStatusLabel.Text = message + " : " + dt.ToString("yyyy-MM-dd HH:mm:ss");
+            this.toolStripStatusLabel.Text = message + " : " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
         }
 
         private void ButtonUpdate_Click(object sender, EventArgs e)
@@ -185,8 +184,8 @@ namespace FlowExp
         private void addObjProject()
         {
             ObjMasterVO objMasterVO = new ObjMasterVO();
-            objMasterVO.OBJ_TYPE_CODE = 1;
-            objMasterVO.OBJ_SUB_TYPE_CODE = 1;
+            objMasterVO.OBJ_TYPE_CODE = ObjConst.OBJ_TYPE_CODE_PROJECT;
+            objMasterVO.OBJ_SUB_TYPE_CODE = ObjConst.OBJ_SUB_TYPE_CODE_BASE;
             objMasterVO.PRG_STS_CODE = ObjConst.PRG_STS_CD_NOT_COMPATIBLE;
             objMasterVO.LVL = 3;
             objMasterVO.TITLE = "新規プロジェクト";
@@ -214,15 +213,14 @@ namespace FlowExp
         private void addTrxProject()
         {
             ObjTrxVO objTrxVO = new ObjTrxVO();
-            objTrxVO.ACT_TYPE_CODE = 1;
-            objTrxVO.ACT_SUB_TYPE_CODE = 1;
+            objTrxVO.ACT_TYPE_CODE = ObjConst.ACT_TYPE_CODE_PROJECT;
+            objTrxVO.ACT_SUB_TYPE_CODE = ObjConst.ACT_SUB_TYPE_CODE_BASE;
             objTrxVO.LVL = 3;
             objTrxVO.TITLE = "新規アクションプロジェクト";
             objTrxVO.PRG_STS_CODE = ObjConst.PRG_STS_CD_NOT_COMPATIBLE;
             // The new action is parented to the object currently selected in the object combo box.
             // Parsing throws if that combo box is empty.
-            int id = int.Parse(this.comboBoxObjectRelation.SelectedValue.ToString());
-            objTrxVO.PARENT_ID = id;
+            objTrxVO.PARENT_ID = int.Parse(this.comboBoxObjectRelation.SelectedValue.ToString());
             // The same applies as for objects: the action row is inserted only when its editor
             // can be shown.
             if (formTrxEdit == null || formTrxEdit.IsDisposed)
@@ -257,8 +255,7 @@ namespace FlowExp
             int id = int.Parse(this.comboBoxObjectRelation.SelectedValue.ToString());
             // The grid is rebound on every selection change, so any row selection the user made is
             // lost.
-            DataTable dt = dbMng.getLinkObjFlowList(ObjConst.MST_TRX_TYPE_MST, id, 1, 0, "");
-            this.dataGridViewMap.DataSource = dt;
+            this.dataGridViewMap.DataSource = dbMng.getLinkObjFlowList(ObjConst.MST_TRX_TYPE_MST, id, 1, ObjConst.OBJ_TYPE_CODE_ALL, "");
             if (formFlowObjectFlow != null && !formFlowObjectFlow.IsDisposed)
             {
                 //既に画面があれば、描写するだけを行う。
@@ -281,7 +278,7 @@ namespace FlowExp
             {
                 // A selected value of 1 means no action flow is shown. The flow window is disposed
                 // and the edit button is disabled, the same as when the list is empty.
-                if (1 != int.Parse(this.comboBoxActionFlow.SelectedValue.ToString()))
+                if (ObjConst.OBJ_TRX_ID_LINK_ALL != int.Parse(this.comboBoxActionFlow.SelectedValue.ToString()))
                 {
                     int id = int.Parse(this.comboBoxActionFlow.SelectedValue.ToString());
                     if (formFlowActionFlow != null && !formFlowActionFlow.IsDisposed)
@@ -535,13 +532,13 @@ namespace FlowExp
         {
             if (isObject)
             {
-                ObjCommon.setDsToListBox(dbMng.getObjLink(true, 0), this.comboBoxObjectRelation, "ID", "TITLE", "");
+                ObjCommon.setDsToListBox(dbMng.getObjLink(true, ObjConst.OBJ_SUB_TYPE_CODE_ALL), this.comboBoxObjectRelation, "ID", "TITLE", "");
             }
 
             // int.Parse throws if nothing is selected, for example when a project holds no
             // objects. Callers therefore need at least one object row.
             int objectId = int.Parse(this.comboBoxObjectRelation.SelectedValue.ToString());
-            ObjCommon.setDsToListBox(dbMng.getObjTrxLink(false, 0, objectId), this.comboBoxActionFlow, "ID", "TITLE", "");
+            ObjCommon.setDsToListBox(dbMng.getObjTrxLink(false, ObjConst.ACT_SUB_TYPE_CODE_ALL, objectId), this.comboBoxActionFlow, "ID", "TITLE", "");
         }
 
         private void openFIleToolStripMenuItemOpenFile_Click(object sender, EventArgs e)

@@ -263,7 +263,7 @@ namespace FlowExp
                 objMstFlowVO.MST_TRX_TYPE = ObjConst.MST_TRX_TYPE_MST;
                 objMstFlowVO.ID = objMasterVO.ID;
                 objMstFlowVO.LINK_ID = wId;
-                objMstFlowVO.OBJ_FLOW_TYPE_CODE = 2;
+                objMstFlowVO.OBJ_FLOW_TYPE_CODE = ObjConst.OBJ_FLOW_TYPE_CODE_DISP;
                 objMstFlowVO.OBJ_FLOW_X = 100;
                 objMstFlowVO.OBJ_FLOW_Y = 100;
                 objMstFlowVO.TITLE = "";
@@ -272,7 +272,7 @@ namespace FlowExp
 
                 // Reloading the list passes an empty default value, so the selection does not stay
                 // on the project just linked.
-                ObjCommon.setDsToListBox(dbMng.getObjLinkEdit(objMasterVO.ID.ToString(),1), comboBoxMasterLink, "ID", "TITLE", "");
+                ObjCommon.setDsToListBox(dbMng.getObjLinkEdit(objMasterVO.ID.ToString(),ObjConst.OBJ_TYPE_CODE_PROJECT), comboBoxMasterLink, "ID", "TITLE", "");
             }
         }
         /// <summary>
@@ -287,7 +287,7 @@ namespace FlowExp
                 int wId = int.Parse(comboBoxMasterLink.SelectedValue.ToString());
                 dbMng.deleteObjMstLink(objMasterVO.ID, wId);
                 dbMng.deleteObjFlow(ObjConst.MST_TRX_TYPE_MST, objMasterVO.ID, wId);
-                ObjCommon.setDsToListBox(dbMng.getObjLinkEdit(objMasterVO.ID.ToString(), 1), comboBoxMasterLink, "ID", "TITLE", "");
+                ObjCommon.setDsToListBox(dbMng.getObjLinkEdit(objMasterVO.ID.ToString(), ObjConst.OBJ_TYPE_CODE_PROJECT), comboBoxMasterLink, "ID", "TITLE", "");
             }
         }
         /// <summary>
@@ -307,7 +307,7 @@ namespace FlowExp
                 dbMng.deleteObjFlow(ObjConst.MST_TRX_TYPE_MST, objMasterVO.ID, wId);
                 dbMng.insertObjMstLink(objMasterVO.ID, wId);
 
-                ObjCommon.setDsToListBox(dbMng.getObjLinkEdit(objMasterVO.ID.ToString(),4), comboBoxMasterGroupLink, "ID", "TITLE", "");
+                ObjCommon.setDsToListBox(dbMng.getObjLinkEdit(objMasterVO.ID.ToString(),ObjConst.OBJ_TYPE_CODE_GROUP), comboBoxMasterGroupLink, "ID", "TITLE", "");
             }
         }
         /// <summary>
@@ -321,7 +321,7 @@ namespace FlowExp
             {
                 int wId = int.Parse(comboBoxMasterGroupLink.SelectedValue.ToString());
                 dbMng.deleteObjMstLink(objMasterVO.ID, wId);
-                ObjCommon.setDsToListBox(dbMng.getObjLinkEdit(objMasterVO.ID.ToString(), 4), comboBoxMasterGroupLink, "ID", "TITLE", "");
+                ObjCommon.setDsToListBox(dbMng.getObjLinkEdit(objMasterVO.ID.ToString(), ObjConst.OBJ_TYPE_CODE_GROUP), comboBoxMasterGroupLink, "ID", "TITLE", "");
             }
         }
         /// <summary>
@@ -339,7 +339,7 @@ namespace FlowExp
                 MessageBox.Show("コンテンツに紐づくリンクがあるため削除できません、紐づくリンクをすべて削除してから、コンテンツを削除してください", "オブジェクト、リンク関連エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            else if (dbMng.getObjTrxList(0, 0, 0, 0, ObjConst.PRG_STS_CD_ALL, 1, "", objMasterVO.ID.ToString(), 1).Rows.Count > 0)
+            else if (dbMng.getObjTrxList(ObjConst.ACT_TYPE_CODE_ALL, ObjConst.ACT_SUB_TYPE_CODE_ALL, ObjConst.OBJ_TYPE_CODE_ALL, ObjConst.OBJ_SUB_TYPE_CODE_ALL, ObjConst.PRG_STS_CD_ALL, 1, "", objMasterVO.ID.ToString(), 1).Rows.Count > 0)
             {
                 MessageBox.Show("コンテンツに紐づくアクションがあるため削除できません、紐づくアクションをすべて削除してから、コンテンツを削除してください", "オブジェクト、アクション関連エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -381,10 +381,10 @@ namespace FlowExp
         /// </summary>
         private void doSearcTrxList()
         {
-            int objType = 0;
-            int subType = 0;
-            int bigCategory = 0;
-            int smallCategory = 0;
+            int actType = ObjConst.ACT_TYPE_CODE_ALL;
+            int actSubType = ObjConst.ACT_SUB_TYPE_CODE_ALL;
+            int objType = ObjConst.OBJ_TYPE_CODE_ALL;
+            int objSubType = ObjConst.OBJ_SUB_TYPE_CODE_ALL;
             int status = ObjConst.PRG_STS_CD_ALL;
             int lvl = 3;
             string searchStr = textBoxTrxListSeachStr.Text;
@@ -393,7 +393,7 @@ namespace FlowExp
             int linkType = 1;       //リンク又は親子
             string id = objMasterVO.ID.ToString();
 
-            dataGridViewTrx.DataSource = dbMng.getObjTrxList(objType, subType, bigCategory, smallCategory, status, lvl, searchStr, id, linkType);
+            dataGridViewTrx.DataSource = dbMng.getObjTrxList(actType, actSubType, objType, objSubType, status, lvl, searchStr, id, linkType);
         }
         /// <summary>
         /// 連鎖リストの描画処理
@@ -407,9 +407,9 @@ namespace FlowExp
                 int mstTrxType = ObjConst.MST_TRX_TYPE_MST;
                 int linkId = int.Parse(comboBoxMasterLink.SelectedValue.ToString());
                 int lmstId = objMasterVO.ID;
-                int objFromOrToType = 0;
+                int lvl = 0;
 
-                dataGridViewFlowRelation.DataSource = dbMng.getObjectFlowRelationList(mstTrxType, linkId, lmstId, objFromOrToType);
+                dataGridViewFlowRelation.DataSource = dbMng.getObjectFlowRelationList(mstTrxType, linkId, lmstId, lvl);
             }
         }
         /// <summary>
@@ -691,7 +691,7 @@ namespace FlowExp
             objFlowRelationVO.OBJ_TRX_ID_FROM = objMasterVO.ID;
             objFlowRelationVO.OBJ_TRX_ID_TO = objMasterVO.ID;
             objFlowRelationVO.MST_TRX_TYPE = ObjConst.MST_TRX_TYPE_MST;
-            objFlowRelationVO.OBJ_FLOW_RELATION_TYPE = 1;
+            objFlowRelationVO.OBJ_FLOW_RELATION_TYPE = ObjConst.OBJ_FLOW_RELATION_TYPE_INPUT;
             objFlowRelationVO.LVL = 3;
             objFlowRelationVO.TRX_ORDER = 1;
             objFlowRelationVO.DISP_TYPE = 0;
@@ -752,8 +752,8 @@ namespace FlowExp
             ObjCommon.setDsToListBox(dbMng.getPrgSts(true), comboBoxPrgSts, "PRG_STS_CODE", "PRG_STS_NM", objMasterVO.PRG_STS_CODE.ToString());
             // The project combo preselects defaultLinkId. The flow relation list below is loaded
             // for whichever project ends up selected.
-            ObjCommon.setDsToListBox(dbMng.getObjLinkEdit(objMasterVO.ID.ToString(),1), comboBoxMasterLink, "ID", "TITLE", this.defaultLinkId.ToString());
-            ObjCommon.setDsToListBox(dbMng.getObjLinkEdit(objMasterVO.ID.ToString(),4), comboBoxMasterGroupLink, "ID", "TITLE", "");
+            ObjCommon.setDsToListBox(dbMng.getObjLinkEdit(objMasterVO.ID.ToString(),ObjConst.OBJ_TYPE_CODE_PROJECT), comboBoxMasterLink, "ID", "TITLE", this.defaultLinkId.ToString());
+            ObjCommon.setDsToListBox(dbMng.getObjLinkEdit(objMasterVO.ID.ToString(),ObjConst.OBJ_TYPE_CODE_GROUP), comboBoxMasterGroupLink, "ID", "TITLE", "");
 
 
             this.LabelId.Text = objMasterVO.ID.ToString();
@@ -771,7 +771,7 @@ namespace FlowExp
             doSearcFlowRelationList();
 
             //種別ごとの表示非表示処理
-            if (1.Equals(objMasterVO.OBJ_TYPE_CODE))
+            if (ObjConst.OBJ_TYPE_CODE_PROJECT.Equals(objMasterVO.OBJ_TYPE_CODE))
             {
                 this.Text = FlowExp.Properties.Resources.FORM_TITLE_PROJECT_EDIT;
 
@@ -804,8 +804,8 @@ namespace FlowExp
 
             // Types 1 and 4 cannot change their type or be linked to groups, so those controls are
             // hidden.
-            if (1.Equals(objMasterVO.OBJ_TYPE_CODE) ||
-                4.Equals(objMasterVO.OBJ_TYPE_CODE))
+            if (ObjConst.OBJ_TYPE_CODE_PROJECT.Equals(objMasterVO.OBJ_TYPE_CODE) ||
+                ObjConst.OBJ_TYPE_CODE_GROUP.Equals(objMasterVO.OBJ_TYPE_CODE))
             {
                 labelType.Visible = false;
                 comboBoxType.Visible = false;
@@ -863,16 +863,16 @@ namespace FlowExp
         /// </summary>
         private void NewMedoSearchLinkList()
         {
-            int objType = 0;
-            int subType = 0;
-            string searchStr = "";
-            string status = "";
+            int objType = ObjConst.OBJ_TYPE_CODE_ALL;
+            int subType = ObjConst.OBJ_SUB_TYPE_CODE_ALL;
+            string id = "";
+            string word = "";
             int lvl = 1;
             int prgSts = ObjConst.PRG_STS_CD_ALL;
-            int id = objMasterVO.ID;
+            int linkId = objMasterVO.ID;
 
 
-            dataGridViewMap.DataSource = dbMng.getObjMasterList(objType, subType, prgSts, lvl, id, status, searchStr);
+            dataGridViewMap.DataSource = dbMng.getObjMasterList(objType, subType, prgSts, lvl, linkId, word, id);
         }
 
         /// <summary>
@@ -1063,15 +1063,15 @@ namespace FlowExp
         /// <param name="objMainVO"></param>
         public void submit(ObjMasterVO objMainVO)
         {
-            int objType = 0;
-            int subType = 0;
-            string searchStr = "";
-            string status = "";
+            int objType = ObjConst.OBJ_TYPE_CODE_ALL;
+            int subType = ObjConst.OBJ_SUB_TYPE_CODE_ALL;
+            string id = "";
+            string word = "";
             int lvl = 1;
             int prgSts = ObjConst.PRG_STS_CD_ALL;
-            int id = objMasterVO.ID;
+            int linkId = objMasterVO.ID;
 
-            dataGridViewMap.DataSource = dbMng.getObjMasterList(objType, subType, prgSts, lvl, id, status, searchStr);
+            dataGridViewMap.DataSource = dbMng.getObjMasterList(objType, subType, prgSts, lvl, linkId, word, id);
         }
         /// <summary>
         /// テーブル情報の再描画処理

@@ -49,9 +49,9 @@ namespace FlowExp
             // The sub type list starts with the entries for type code 1; selecting a type reloads
             // it through comboBoxType_SelectedValueChanged.
             ObjCommon.setDsToListBox(this.dbMng.getObjType(false, false), this.comboBoxType, "OBJ_TYPE_CODE", "OBJ_TYPE_NM", "");
-            ObjCommon.setDsToListBox(this.dbMng.getObjSubType(1, false), this.comboBoxSubType, "OBJ_SUB_TYPE_CODE", "OBJ_SUB_TYPE_NM", "");
+            ObjCommon.setDsToListBox(this.dbMng.getObjSubType(ObjConst.OBJ_TYPE_CODE_PROJECT, false), this.comboBoxSubType, "OBJ_SUB_TYPE_CODE", "OBJ_SUB_TYPE_NM", "");
             ObjCommon.setDsToListBox(this.dbMng.getPrgSts(false), this.comboBoxPrgSts, "PRG_STS_CODE", "PRG_STS_NM", "");
-            ObjCommon.setDsToListBox(this.dbMng.getObjLink(false, 0), this.comboBoxMasterSearchLink, "ID", "TITLE", "");
+            ObjCommon.setDsToListBox(this.dbMng.getObjLink(false, ObjConst.OBJ_SUB_TYPE_CODE_ALL), this.comboBoxMasterSearchLink, "ID", "TITLE", "");
 
             // Index 3 selects the fourth entry ("4") of the five fixed level items; doSearch
             // passes this index, not the item text, as the level filter, so reordering the items
@@ -99,8 +99,8 @@ namespace FlowExp
         private void buttonAddTask_Click(object sender, EventArgs e)
         {
             ObjMasterVO objVO = new ObjMasterVO();
-            objVO.OBJ_TYPE_CODE = 2;
-            objVO.OBJ_SUB_TYPE_CODE = 1;
+            objVO.OBJ_TYPE_CODE = ObjConst.OBJ_TYPE_CODE_ACTER;
+            objVO.OBJ_SUB_TYPE_CODE = ObjConst.OBJ_SUB_TYPE_CODE_BATCH;
             objVO.PRG_STS_CODE = ObjConst.PRG_STS_CD_NOT_COMPATIBLE;
             objVO.LVL = 3;
             objVO.TITLE = "新規オブジェクト";
@@ -126,11 +126,11 @@ namespace FlowExp
         }
         private void doSearch()
         {
-            int actTypeCode = 0;
-            if (this.comboBoxType.SelectedValue != null) { actTypeCode = Int32.Parse(this.comboBoxType.SelectedValue.ToString()); }
+            int objTypeCode = ObjConst.OBJ_TYPE_CODE_ALL;
+            if (this.comboBoxType.SelectedValue != null) { objTypeCode = Int32.Parse(this.comboBoxType.SelectedValue.ToString()); }
 
-            int actSubTypeCode = 0;
-            if (this.comboBoxSubType.SelectedValue != null) { actSubTypeCode = Int32.Parse(this.comboBoxSubType.SelectedValue.ToString()); }
+            int objSubTypeCode = ObjConst.OBJ_SUB_TYPE_CODE_ALL;
+            if (this.comboBoxSubType.SelectedValue != null) { objSubTypeCode = Int32.Parse(this.comboBoxSubType.SelectedValue.ToString()); }
 
             String id = this.textBoxId.Text;
 
@@ -148,7 +148,7 @@ namespace FlowExp
 
             // The ID box text goes to the query unparsed, so an empty box or non-numeric text
             // reaches getObjMasterList as it stands.
-            this.dataGridViewMap.DataSource = this.dbMng.getObjMasterList(actTypeCode, actSubTypeCode, prgStsCode, lvlSearchType, masterSearchLink, searchString, id);
+            this.dataGridViewMap.DataSource = this.dbMng.getObjMasterList(objTypeCode, objSubTypeCode, prgStsCode, lvlSearchType, masterSearchLink, searchString, id);
         }
         /// <summary>
         /// Every keystroke in the free text box runs a full query and rebinds the grid.
@@ -199,9 +199,9 @@ namespace FlowExp
         /// Called back by the editor after a save; the grid is requeried so the list shows the
         /// stored change.
         /// </summary>
-        public void submit(ObjMasterVO objTrxVO)
+        public void submit(ObjMasterVO objMasterVO)
         {
-            this.objMainVO = objTrxVO;
+            this.objMainVO = objMasterVO;
             this.doSearch();
         }
         public void cancel()

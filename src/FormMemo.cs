@@ -239,8 +239,7 @@ namespace FlowExp
 
         public static string getNowDateStr()
         {
-            DateTime dateTimeNow = DateTime.Today.Date;
-            return dateTimeNow.ToString("yyyy-MM-dd");
+            return DateTime.Today.Date.ToString("yyyy-MM-dd");
         }
 
         /// <summary>
@@ -928,7 +927,7 @@ namespace FlowExp
                         {
                             // For path tasks the first non-option line after the tag is the path;
                             // later lines are comments.
-                            if ("P".Equals(simpleTaskVO.SIMPLE_TASK_TYPE_CODE) && string.IsNullOrEmpty(simpleTaskVO.SIMPLE_TASK_CONTENT_PATH) == true)
+                            if (ObjConst.SINPLE_TASK_CODE_PATH.Equals(simpleTaskVO.SIMPLE_TASK_TYPE_CODE) && string.IsNullOrEmpty(simpleTaskVO.SIMPLE_TASK_CONTENT_PATH) == true)
                             {
                                 simpleTaskVO.SIMPLE_TASK_CONTENT_PATH = str;
                             }

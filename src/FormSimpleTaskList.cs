@@ -27,7 +27,7 @@ namespace FlowExp
             this.dbMng = dbMng;
 
             // Make refresh comboBox list
-            ObjCommon.setDsToListBox(dbMng.getObjLink(false, 0), comboBoxTrxLink, "ID", "TITLE", "");
+            ObjCommon.setDsToListBox(dbMng.getObjLink(false, ObjConst.OBJ_SUB_TYPE_CODE_ALL), comboBoxTrxLink, "ID", "TITLE", "");
         }
 
         // Load Resource
@@ -121,14 +121,14 @@ namespace FlowExp
         // Search Object list
         void doSearch()
         {
-            int objId = 0;
-            int objTypeCode = 0;
-            string objTypeCodeCondition = "";
-            string prgStsCodeCondition = "";
-            int locationTypeCode = 0;
-            int deleteFlag = 0;
+            int objTypeCode = ObjConst.OBJ_TYPE_CODE_ALL;
+            int objSubTypeCode = ObjConst.OBJ_SUB_TYPE_CODE_ALL;
+            string id = "";
+            string word = "";
+            int lvl = 0;
+            int prgStsCode = ObjConst.PRG_STS_CODE_ALL;
             // With no project selected the search uses link 1.
-            int linkId = 1;
+            int linkId = ObjConst.OBJ_ID_LINK_ALL;
 
             if (comboBoxTrxLink.SelectedValue != null)
             {
@@ -137,7 +137,7 @@ namespace FlowExp
                 linkId = int.Parse(comboBoxTrxLink.SelectedValue.ToString());
             }
 
-            DataTable dt = dbMng.getObjMasterList(objId, objTypeCode, deleteFlag, locationTypeCode, linkId, prgStsCodeCondition, objTypeCodeCondition);
+            DataTable dt = dbMng.getObjMasterList(objTypeCode, objSubTypeCode, prgStsCode, lvl, linkId, word, id);
 
             // The grid is rebuilt from scratch on every search, so the selection and scroll
             // position are lost each time.
@@ -150,30 +150,30 @@ namespace FlowExp
                 // "E" is always in the list, so those entries show even with every checkbox
                 // cleared; the list is rebuilt for every item row, so it reflects the checkbox
                 // states at the moment of the search.
-                List<string> searchTypeList = new List<string> { "E" };
+                List<string> searchTypeList = new List<string> { ObjConst.SINPLE_TASK_CODE_EMERGENCY };
                 if (checkBoxTask.Checked)
                 {
-                    searchTypeList.Add("T");
+                    searchTypeList.Add(ObjConst.SINPLE_TASK_CODE_TASK);
                 }
 
                 if (checkBoxCheck.Checked)
                 {
-                    searchTypeList.Add("C");
+                    searchTypeList.Add(ObjConst.SINPLE_TASK_CODE_CHECK);
                 }
 
                 if (checkBoxInfo.Checked)
                 {
-                    searchTypeList.Add("I");
+                    searchTypeList.Add(ObjConst.SINPLE_TASK_CODE_INFO);
                 }
 
                 if (checkBoxWait.Checked)
                 {
-                    searchTypeList.Add("W");
+                    searchTypeList.Add(ObjConst.SINPLE_TASK_CODE_WAIT);
                 }
 
                 if (checkBoxPath.Checked)
                 {
-                    searchTypeList.Add("P");
+                    searchTypeList.Add(ObjConst.SINPLE_TASK_CODE_PATH);
                 }
 
                 Dictionary<int, SimpleTaskVO> simpleGroupDic = ObjCommon.getSimpleTaskList(comment, searchTypeList);
@@ -262,7 +262,7 @@ namespace FlowExp
                     // getSimpleTaskName returning exactly "PATH" for path entries; renaming that
                     // label would stop files from opening.
                     string type = dataGridViewMap.Rows[rowIndex].Cells["SIMPLE_TASK_TYPE_NM"].Value.ToString();
-                    if ("PATH".Equals(type))
+                    if (ObjConst.SINPLE_TASK_NAME_PATH.Equals(type))
                     {
                         string path = dataGridViewMap.Rows[rowIndex].Cells["SIMPLE_TASK_CONTENT_PATH"].Value.ToString();
                         try
