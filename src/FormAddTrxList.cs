@@ -23,8 +23,8 @@ namespace FlowExp
             this.formFusenList = formFusenList;
 
 
-            ObjCommon.setDsToListBox(dbMng.getObjLink(false, 0), comboBoxMasterSearchLink, "ID", "TITLE", "");
-            ObjCommon.setDsToListBox(dbMng.getObjTrxLink(false, 0, 1), comboBoxTrxLink, "ID", "TITLE", "");
+            ObjCommon.setDsToListBox(dbMng.getObjLink(false, ObjConst.OBJ_SUB_TYPE_CODE_ALL), comboBoxMasterSearchLink, "ID", "TITLE", "");
+            ObjCommon.setDsToListBox(dbMng.getObjTrxLink(false, ObjConst.ACT_SUB_TYPE_CODE_ALL, 1), comboBoxTrxLink, "ID", "TITLE", "");
 
         }
 
@@ -90,7 +90,7 @@ namespace FlowExp
 
             // task 新規登録
             ObjMasterVO objMasterVO = new ObjMasterVO();
-            objMasterVO.OBJ_TYPE_CODE = 3;
+            objMasterVO.OBJ_TYPE_CODE = ObjConst.OBJ_TYPE_CODE_OBJECT;
             objMasterVO.LVL = 3;
             objMasterVO.TITLE = "新規オブジェクト";
 
@@ -123,12 +123,12 @@ namespace FlowExp
         private void doSearch()
         {
 
-            int intLvl = 0;
-            int intFuseStatus = 0;
-            string isUserSd = "";
+            int objTypeCode = ObjConst.OBJ_TYPE_CODE_ALL;
+            int objSubTypeCode = ObjConst.OBJ_SUB_TYPE_CODE_ALL;
+            string id = "";
 
-            string strData = textBoxSeatchStr.Text;
-            int switchStr = 1;
+            string keyword = textBoxSeatchStr.Text;
+            int lvl = 1;
 
             // With no link selected, the search falls back to link id 1.
             int masterSearchLink = 1;
@@ -142,7 +142,7 @@ namespace FlowExp
             isSearching = true;
             // Rebinding the grid replaces the rows, so any ticks in the isCh column, which has no
             // data property, are lost on every search or text change.
-            dataGridViewMap.DataSource = dbMng.getObjMasterList(intLvl, intFuseStatus, 0, switchStr, masterSearchLink, strData, isUserSd);
+            dataGridViewMap.DataSource = dbMng.getObjMasterList(objTypeCode, objSubTypeCode, ObjConst.PRG_STS_CD_ALL, lvl, masterSearchLink, keyword, id);
             isSearching = false;
 
         }
@@ -335,7 +335,7 @@ namespace FlowExp
 
                         objFlowVO.LINK_ID = trxLinkId;
 
-                        objFlowVO.OBJ_FLOW_TYPE_CODE = 2;
+                        objFlowVO.OBJ_FLOW_TYPE_CODE = ObjConst.OBJ_FLOW_TYPE_CODE_DISP;
                         // Each created action is offset 10 px further down and right on the
                         // diagram so the copies do not stack exactly. For example, the first
                         // ticked row lands at (110,110) and the third at (130,130).
@@ -379,9 +379,9 @@ namespace FlowExp
         /// Callback from the edit window: it stores the edited item and reruns the search so the
         /// grid shows the saved values.
         /// </summary>
-        public void submit(ObjMasterVO objTrxVO)
+        public void submit(ObjMasterVO objMasterVO)
         {
-            objMainVO = objTrxVO;
+            objMainVO = objMasterVO;
             doSearch();
         }
 

@@ -167,10 +167,10 @@ namespace FlowExp
             ObjCommon.setDsToListBox(dbMng.getPrgSts(true), comboBoxPrgSts, "PRG_STS_CODE", "PRG_STS_NM", objTrxVO.PRG_STS_CODE.ToString());
 
             // リンク情報
-            ObjCommon.setDsToListBox(dbMng.getObjTrxLinkEdit(objTrxVO.ID, 1), comboBoxTrxLink, "ID", "TITLE", defaultLinkId.ToString());
+            ObjCommon.setDsToListBox(dbMng.getObjTrxLinkEdit(objTrxVO.ID, ObjConst.ACT_TYPE_CODE_PROJECT), comboBoxTrxLink, "ID", "TITLE", defaultLinkId.ToString());
 
             // グループパレント情報
-            ObjCommon.setDsToListBox(dbMng.getObjTrxLinkEdit(objTrxVO.ID, 8), comboBoxTrxGroupLink, "ID", "TITLE", "");
+            ObjCommon.setDsToListBox(dbMng.getObjTrxLinkEdit(objTrxVO.ID, ObjConst.ACT_TYPE_CODE_GROUP), comboBoxTrxGroupLink, "ID", "TITLE", "");
 
             // リンク情報
             if (defaultLinkId.Equals(0) && comboBoxTrxLink.Items.Count > 0)
@@ -220,7 +220,7 @@ namespace FlowExp
             doSearcFlowRelationList();
 
             //オブジェクトタイプコードによって、表示を隠す
-            if (1.Equals(objTrxVO.ACT_TYPE_CODE))
+            if (ObjConst.ACT_TYPE_CODE_PROJECT.Equals(objTrxVO.ACT_TYPE_CODE))
             {
                 labelLink.Visible = false;
                 comboBoxTrxLink.Visible = false;
@@ -233,7 +233,7 @@ namespace FlowExp
             }
 
             //グループアクションタイプコードによって、表示を隠す
-            if (1.Equals(objTrxVO.ACT_TYPE_CODE))
+            if (ObjConst.ACT_TYPE_CODE_PROJECT.Equals(objTrxVO.ACT_TYPE_CODE))
             {
                 labelActType.Visible = false;
                 this.comboBoxActType.Visible = false;
@@ -245,7 +245,7 @@ namespace FlowExp
                 buttonGroupUnLink.Visible = false;
             }
 
-            if (8.Equals(objTrxVO.ACT_TYPE_CODE))
+            if (ObjConst.ACT_TYPE_CODE_GROUP.Equals(objTrxVO.ACT_TYPE_CODE))
             {
                 labelActType.Visible = false;
                 comboBoxActType.Visible = false;
@@ -266,7 +266,7 @@ namespace FlowExp
                 textBoxTitle.Enabled = false;
             }
 
-            if (3.Equals(objMainVO.OBJ_TYPE_CODE))
+            if (ObjConst.OBJ_TYPE_CODE_OBJECT.Equals(objMainVO.OBJ_TYPE_CODE))
             {
                 dataGridViewTblColList.Visible = true;
                 textBoxSearchTblCol.Visible = true;
@@ -389,7 +389,7 @@ namespace FlowExp
             objFlowVO.MST_TRX_TYPE = ObjConst.MST_TRX_TYPE_TRX;
             objFlowVO.ID = this.objTrxVO.ID;
             objFlowVO.LINK_ID = linkId;
-            objFlowVO.OBJ_FLOW_TYPE_CODE = 2;
+            objFlowVO.OBJ_FLOW_TYPE_CODE = ObjConst.OBJ_FLOW_TYPE_CODE_DISP;
             objFlowVO.OBJ_FLOW_X = 100;
             objFlowVO.OBJ_FLOW_Y = 100;
             objFlowVO.TITLE = "";
@@ -398,7 +398,7 @@ namespace FlowExp
             dbMng.insertObjFlow(objFlowVO);
 
             // オブジェクトIDがリンク解除した値で残っている問題（ほかのタブ上にて）
-            ObjCommon.setDsToListBox(dbMng.getObjTrxLinkEdit(this.objTrxVO.ID, 1), comboBoxTrxLink, "ID", "TITLE", "");
+            ObjCommon.setDsToListBox(dbMng.getObjTrxLinkEdit(this.objTrxVO.ID, ObjConst.ACT_TYPE_CODE_PROJECT), comboBoxTrxLink, "ID", "TITLE", "");
         }
         /**
         * [Summary] Unlinkボタン押下時の動作 (objTrxAndSubLinkの削除)
@@ -412,7 +412,7 @@ namespace FlowExp
             // The flow row is removed with the same link ID that was used for the link row.
             dbMng.deleteObjFlow(ObjConst.MST_TRX_TYPE_TRX, this.objTrxVO.ID, int.Parse(comboBoxTrxLink.SelectedValue.ToString()));
 
-            ObjCommon.setDsToListBox(dbMng.getObjTrxLinkEdit(this.objTrxVO.ID, 1), comboBoxTrxLink, "ID", "TITLE", "");
+            ObjCommon.setDsToListBox(dbMng.getObjTrxLinkEdit(this.objTrxVO.ID, ObjConst.ACT_TYPE_CODE_PROJECT), comboBoxTrxLink, "ID", "TITLE", "");
         }
 
         /**
@@ -484,10 +484,10 @@ namespace FlowExp
         private void doSearchLinkList()
         {
             // オブジェクトリストに条件を設定して表示する
-            int objTypeCd = 0;
-            int objSubTypeCd = 0;
-            int actTypeCd = 0;
-            int actSubTypeCd = 0;
+            int actTypeCd = ObjConst.ACT_TYPE_CODE_ALL;
+            int actSubTypeCd = ObjConst.ACT_SUB_TYPE_CODE_ALL;
+            int objTypeCd = ObjConst.OBJ_TYPE_CODE_ALL;
+            int objSubTypeCd = ObjConst.OBJ_SUB_TYPE_CODE_ALL;
             int prgStsCd = ObjConst.PRG_STS_CD_ALL;
             int lvl = 1;
             string keyWord = "";
@@ -496,7 +496,7 @@ namespace FlowExp
             // sort column.
             int linkId = this.objTrxVO.ID;
 
-            dataGridViewMap.DataSource = dbMng.getObjTrxList(objTypeCd, objSubTypeCd, actTypeCd, actSubTypeCd,
+            dataGridViewMap.DataSource = dbMng.getObjTrxList(actTypeCd, actSubTypeCd, objTypeCd, objSubTypeCd,
                                                                                 prgStsCd, lvl, keyWord, sortCol, linkId);
 
         }
@@ -645,15 +645,15 @@ namespace FlowExp
             }
 
             //オブジェクト情報を新規追加する
-            ObjMasterVO oldObjMainVO = new ObjMasterVO();
-            oldObjMainVO.OBJ_TYPE_CODE = 3;
-            oldObjMainVO.LVL = 3;
-            oldObjMainVO.TITLE = objTrxVO.TITLE;
-            oldObjMainVO.COMMENT = objTrxVO.COMMENT;
+            ObjMasterVO newObjMainVO = new ObjMasterVO();
+            newObjMainVO.OBJ_TYPE_CODE = ObjConst.OBJ_TYPE_CODE_OBJECT;
+            newObjMainVO.LVL = 3;
+            newObjMainVO.TITLE = objTrxVO.TITLE;
+            newObjMainVO.COMMENT = objTrxVO.COMMENT;
 
             // The new master is given object type 3 and level 3 and copies this step's title and
             // comment.
-            dbMng.insertObjMaster(oldObjMainVO);
+            dbMng.insertObjMaster(newObjMainVO);
 
             // The new master's ID is read back as the latest OBJ_MST row and kept in the action
             // and its object ID field.
@@ -740,7 +740,7 @@ namespace FlowExp
             int transObjTrxId = objTrxVO.ID;
 
             // 紐づくアクションを検索
-            DataTable dt = dbMng.getObjTrxList(0, 0, 0, 0, ObjConst.PRG_STS_CD_ALL, 1, "", "", transObjTrxId);
+            DataTable dt = dbMng.getObjTrxList(ObjConst.ACT_TYPE_CODE_ALL, ObjConst.ACT_SUB_TYPE_CODE_ALL, ObjConst.OBJ_TYPE_CODE_ALL, ObjConst.OBJ_SUB_TYPE_CODE_ALL, ObjConst.PRG_STS_CD_ALL, 1, "", "", transObjTrxId);
             // Deletion is refused while other actions are linked to this step, flow relations are
             // listed for it or column values are stored for it.
             if (dt.Rows.Count > 0)
@@ -881,7 +881,7 @@ namespace FlowExp
                 dbMng.insertTrxLink(this.objTrxVO.ID, linkId);
 
                 // オブジェクトIDがリンク解除した値で残っている問題（ほかのタブ上にて）
-                ObjCommon.setDsToListBox(dbMng.getObjTrxLinkEdit(this.objTrxVO.ID, 8), comboBoxTrxGroupLink, "ID", "TITLE", "");
+                ObjCommon.setDsToListBox(dbMng.getObjTrxLinkEdit(this.objTrxVO.ID, ObjConst.ACT_TYPE_CODE_GROUP), comboBoxTrxGroupLink, "ID", "TITLE", "");
             }
         }
         /**
@@ -898,7 +898,7 @@ namespace FlowExp
                 dbMng.deleteTrxLink(this.objTrxVO.ID, linkId);
 
                 // オブジェクトIDがリンク解除した値で残っている問題（ほかのタブ上にて）
-                ObjCommon.setDsToListBox(dbMng.getObjTrxLinkEdit(this.objTrxVO.ID, 8), comboBoxTrxGroupLink, "ID", "TITLE", "");
+                ObjCommon.setDsToListBox(dbMng.getObjTrxLinkEdit(this.objTrxVO.ID, ObjConst.ACT_TYPE_CODE_GROUP), comboBoxTrxGroupLink, "ID", "TITLE", "");
 
             }
         }

@@ -19,11 +19,11 @@ namespace FlowExp {
 
 			this.dbMng = dbMng;
 
-			ObjCommon.setDsToListBox( dbMng.getObjTrxLink( false, 0, 1 ), comboBoxTrxLink, "ID", "TITLE", "" );
+			ObjCommon.setDsToListBox( dbMng.getObjTrxLink( false, ObjConst.ACT_SUB_TYPE_CODE_ALL, 1 ), comboBoxTrxLink, "ID", "TITLE", "" );
 			ObjCommon.setDsToListBox( dbMng.getObjType( false, false ), comboBoxType, "OBJ_TYPE_CODE", "OBJ_TYPE_NM", "" );
-			ObjCommon.setDsToListBox( dbMng.getObjSubType( 0, false ), comboBoxSubType, "OBJ_SUB_TYPE_CODE", "OBJ_SUB_TYPE_NM", "" );
+			ObjCommon.setDsToListBox( dbMng.getObjSubType( ObjConst.OBJ_TYPE_CODE_ALL, false ), comboBoxSubType, "OBJ_SUB_TYPE_CODE", "OBJ_SUB_TYPE_NM", "" );
 			ObjCommon.setDsToListBox( dbMng.getActType( false ), comboBoxActType, "ACT_TYPE_CODE", "ACT_TYPE_NM", "" );
-			ObjCommon.setDsToListBox( dbMng.getActSubType( 0, false ), comboBoxActSubType, "ACT_SUB_TYPE_CODE", "ACT_SUB_TYPE_NM", "" );
+			ObjCommon.setDsToListBox( dbMng.getActSubType( ObjConst.ACT_TYPE_CODE_ALL, false ), comboBoxActSubType, "ACT_SUB_TYPE_CODE", "ACT_SUB_TYPE_NM", "" );
 
 			// The level box must start with an item selected, because doSearch parses its text
 			// with int.Parse and an empty text would throw.
@@ -98,8 +98,8 @@ namespace FlowExp {
 				// so the editor gets the stored row.
 				ObjTrxVO vo = new ObjTrxVO();
 				vo.PRG_STS_CODE = ObjConst.PRG_STS_CD_NOT_COMPATIBLE;
-				vo.ACT_TYPE_CODE = 2;
-				vo.ACT_SUB_TYPE_CODE = 1;
+				vo.ACT_TYPE_CODE = ObjConst.ACT_TYPE_CODE_INPUT;
+				vo.ACT_SUB_TYPE_CODE = ObjConst.ACT_SUB_TYPE_CODE_BASE;
 				vo.LVL = 3;
 				vo.TITLE = "新規アクション";
 
@@ -220,20 +220,20 @@ namespace FlowExp {
 		/// </summary>
 		private void doSearch() {
 			// オブジェクトタイプと検索文字列で検索
-			int objType = 0;
+			int objType = ObjConst.OBJ_TYPE_CODE_ALL;
 			// Each type filter stays 0 when its combo box has no selected value.
 			if( comboBoxType.SelectedValue != null ) {
 				objType = int.Parse( comboBoxType.SelectedValue.ToString() );
 			}
-			int objSubType = 0;
+			int objSubType = ObjConst.OBJ_SUB_TYPE_CODE_ALL;
 			if( comboBoxSubType.SelectedValue != null ) {
 				objSubType = int.Parse( comboBoxSubType.SelectedValue.ToString() );
 			}
-			int actType = 0;
+			int actType = ObjConst.ACT_TYPE_CODE_ALL;
 			if( comboBoxActType.SelectedValue != null ) {
 				actType = int.Parse( comboBoxActType.SelectedValue.ToString() );
 			}
-			int actSubType = 0;
+			int actSubType = ObjConst.ACT_SUB_TYPE_CODE_ALL;
 			if( comboBoxActSubType.SelectedValue != null ) {
 				actSubType = int.Parse( comboBoxActSubType.SelectedValue.ToString() );
 			}

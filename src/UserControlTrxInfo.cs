@@ -143,7 +143,7 @@ namespace FlowExp
                 // Dictionary.Add throws if two rows share a physical name or the key was already
                 // added by another step, so callers must pass a dictionary without this step's
                 // columns.
-                if (int.Parse(row.Cells["COL_TYPE"].Value.ToString()).Equals(0))
+                if (int.Parse(row.Cells["COL_TYPE"].Value.ToString()).Equals(ObjConst.OBJ_COL_TYPE_STRING))
                 {
                     inputColmumDic.Add(colum, "");
                 }
