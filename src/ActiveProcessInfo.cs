@@ -7,11 +7,11 @@ namespace FlowExp
     {
         public static System.Diagnostics.Process GetActiveProcess()
         {
-            int hwnd;
+            int processId;
             // The out value is the process id; the thread id that is returned is ignored.
-            WinAPI.GetWindowThreadProcessId(WinAPI.GetForegroundWindow(), out hwnd);
+            WinAPI.GetWindowThreadProcessId(WinAPI.GetForegroundWindow(), out processId);
             // Throws if that process has already exited.
-            return System.Diagnostics.Process.GetProcessById(hwnd);
+            return System.Diagnostics.Process.GetProcessById(processId);
         }
 
         /// <summary>

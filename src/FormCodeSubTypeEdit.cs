@@ -52,11 +52,11 @@ namespace FlowExp
 
         private TextBox textBoxCode;
 
-		public FormCodeSubTypeEdit(CodeSubTypeEditIf codeTypeEditIf, DbMng dbMng, CodeSubTypeVO codeSubTypeVO)
+		public FormCodeSubTypeEdit(CodeSubTypeEditIf codeSubTypeEditIf, DbMng dbMng, CodeSubTypeVO codeSubTypeVO)
 		{
 			InitializeComponent();
 			setNameToResouces();
-			codeSubTypeEditIf = codeTypeEditIf;
+			this.codeSubTypeEditIf = codeSubTypeEditIf;
 			this.dbMng = dbMng;
 			this.codeSubTypeVO = codeSubTypeVO;
 			setVOToForm();
@@ -96,8 +96,7 @@ namespace FlowExp
 
 		private void buttonDelete_Click(object sender, EventArgs e)
 		{
-			DialogResult dialogResult = MessageBox.Show("コード詳細情報を削除します", "削除確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
-			if (dialogResult == DialogResult.OK)
+			if (MessageBox.Show("コード詳細情報を削除します", "削除確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) == DialogResult.OK)
 			{
 				// Deleting keeps the row and only sets its level to 0, outside the 1 to 5 the
 				// level list offers.

@@ -63,11 +63,11 @@ namespace FlowExp
 
         private void doSearch()
         {
-            int i = 0;
+            int codeTypeId = 0;
             // With no code type selected the search passes 0.
             if (comboBoxCodeType.SelectedValue != null)
             {
-                i = int.Parse(comboBoxCodeType.SelectedValue.ToString());
+                codeTypeId = int.Parse(comboBoxCodeType.SelectedValue.ToString());
             }
             string strSeatch = this.textBoxSeatchStr.Text;
             int iLvl = comboBoxLvlSearch.SelectedIndex;
@@ -75,7 +75,7 @@ namespace FlowExp
             // The level filter passes the combo's SelectedIndex, not the item text; this works
             // because the items are "0" to "5" in order, so index equals level. Reordering or
             // inserting items would shift the filter.
-            this.dataGridViewMap.DataSource = this.dbMng.getCodeSubTypeList(i, strSeatch, iLvl);
+            this.dataGridViewMap.DataSource = this.dbMng.getCodeSubTypeList(codeTypeId, strSeatch, iLvl);
         }
 
         private void TextBoxSeatchStr_TextChanged(object sender, EventArgs e)
