@@ -491,13 +491,13 @@ namespace FlowExp
             int prgStsCd = ObjConst.PRG_STS_CD_ALL;
             int lvl = 1;
             string keyWord = "";
-            string sortCol = "";
+            string id = "";
             // Lists the actions linked to this step, with all statuses, level 1, no keyword and no
-            // sort column.
+            // object filter.
             int linkId = this.objTrxVO.ID;
 
             dataGridViewMap.DataSource = dbMng.getObjTrxList(actTypeCd, actSubTypeCd, objTypeCd, objSubTypeCd,
-                                                                                prgStsCd, lvl, keyWord, sortCol, linkId);
+                                                                                prgStsCd, lvl, keyWord, id, linkId);
 
         }
         private void dataGridViewMap_CellContentClick(object sender, DataGridViewCellEventArgs e)
