@@ -2815,6 +2815,15 @@ public class DbMng
     return tblColMasterVO;
   }
 
+  /// <summary>
+  /// The first name NEW_COLn, counting up from colNo, that the table has no column under yet.
+  /// </summary>
+  public string getNewColPhysicName(string tblPhysicName, int colNo)
+  {
+    while (getTblColMaster(tblPhysicName, "NEW_COL" + colNo).COL_PHYSIC_NAME != null) colNo++;
+    return "NEW_COL" + colNo.ToString();
+  }
+
   public int insertTblColMaster(TblColMasterVO tblColMasterVO)
   {
     SQLiteCommand cmd = null;

@@ -70,9 +70,7 @@ namespace FlowExp
             tblColMasterVO.TBL_PHYSIC_NAME = "";
             tblColMasterVO.COL_LOGIC_NAME = "新規カラム";
             // A name already stored moves the suffix on to the next number.
-            int colNo = dataGridViewMap.Rows.Count;
-            while (dbMng.getTblColMaster("", "NEW_COL" + colNo).COL_PHYSIC_NAME != null) colNo++;
-            tblColMasterVO.COL_PHYSIC_NAME = "NEW_COL" + colNo.ToString();
+            tblColMasterVO.COL_PHYSIC_NAME = dbMng.getNewColPhysicName("", dataGridViewMap.Rows.Count);
             tblColMasterVO.COL_PHYSIC_NAME_KEY = tblColMasterVO.COL_PHYSIC_NAME;
             tblColMasterVO.LVL = 3;
             // 作成時点では、まだレベル3にはなっていないが、レベル3として登録する。

@@ -159,9 +159,7 @@ namespace FlowExp
             tblColMasterVO.COL_LOGIC_NAME = "新規カラム";
             // The suffix starts at the number of rows currently listed, so with 4 rows shown the new
             // column is named NEW_COL4; a name already stored moves on to the next number.
-            int colNo = dataGridViewTblColList.Rows.Count;
-            while (dbMng.getTblColMaster(tblMasterVO.TBL_PHYSIC_NAME, "NEW_COL" + colNo).COL_PHYSIC_NAME != null) colNo++;
-            tblColMasterVO.COL_PHYSIC_NAME = "NEW_COL" + colNo.ToString();
+            tblColMasterVO.COL_PHYSIC_NAME = dbMng.getNewColPhysicName(tblMasterVO.TBL_PHYSIC_NAME, dataGridViewTblColList.Rows.Count);
             tblColMasterVO.TBL_PHYSIC_NAME_KEY = tblMasterVO.TBL_PHYSIC_NAME;
             tblColMasterVO.COL_PHYSIC_NAME_KEY = tblColMasterVO.COL_PHYSIC_NAME;
             tblColMasterVO.LVL = 3;
